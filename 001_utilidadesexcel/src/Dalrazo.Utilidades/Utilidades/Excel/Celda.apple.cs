@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Dalrazo.Utilidades
+{
+	public abstract partial class Celda
+	{
+		partial void AlIniciar()
+		{
+			visitados = new HashSet<IVisitante>();
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using OOo = Ov;
+
+namespace Dalrazo.Utilidades
+{
+	public partial class Libro
+	{
+	}
+}

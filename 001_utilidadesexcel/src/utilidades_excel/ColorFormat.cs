@@ -1,0 +1,9 @@
+namespace Dalrazo.Utilidades {
+  public class ColorFormat : ComWrapper {
+    internal ColorFormat(object colorFormat) : base(colorFormat) {
+    }
+    public long SchemeColor { get {
+      return (System.Int64) GetProperty("SchemeColor");
+      } set { SetProperty("SchemeColor", value); } }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Dalrazo {
+
+	public interface IDAME_EMAILS_EMPRESA_RES {
+
+		string DIRECCION { get; }
+	}
+}

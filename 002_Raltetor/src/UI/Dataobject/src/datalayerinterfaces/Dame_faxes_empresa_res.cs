@@ -1,0 +1,7 @@
+namespace Dalrazo {
+
+	public interface IDAME_FAXES_EMPRESA_RES {
+
+		string NUMERO { get; }
+	}
+}

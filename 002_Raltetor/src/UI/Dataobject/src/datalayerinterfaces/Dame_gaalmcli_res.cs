@@ -1,0 +1,7 @@
+namespace Dalrazo {
+
+	public interface IDAME_GAALMCLI_RES {
+
+		string GAALMNOM_COD { get; }
+	}
+}

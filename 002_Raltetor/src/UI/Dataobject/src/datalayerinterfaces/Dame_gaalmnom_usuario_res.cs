@@ -1,0 +1,8 @@
+namespace Dalrazo {
+
+	public interface IDAME_GAALMNOM_USUARIO_RES {
+
+		string COD { get; }
+		string DESCRIP { get; }
+	}
+}

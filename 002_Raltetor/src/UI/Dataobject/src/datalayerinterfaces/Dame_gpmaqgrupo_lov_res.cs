@@ -1,0 +1,9 @@
+namespace Dalrazo {
+
+	public interface IDAME_GPMAQGRUPO_LOV_RES {
+
+		string GPSECC_COD { get; }
+		string COD { get; }
+		string DESCRIP { get; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Dalrazo {
+
+	public interface IDAME_GPSECC_LOV_RES {
+
+		string COD { get; }
+		string DESCRIP { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Dalrazo {
+
+	public interface IDAME_TELEFONOS_EMPRESA_RES {
+
+		string NUMERO { get; }
+	}
+}

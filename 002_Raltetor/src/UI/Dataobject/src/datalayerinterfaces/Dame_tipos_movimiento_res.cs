@@ -1,0 +1,8 @@
+namespace Dalrazo {
+
+	public interface IDAME_TIPOS_MOVIMIENTO_RES {
+
+		string COD { get; }
+		string DESCRIP { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Dalrazo {
+
+	public interface IEJECUTA_RES {
+
+		string TEXTO { get; }
+	}
+}

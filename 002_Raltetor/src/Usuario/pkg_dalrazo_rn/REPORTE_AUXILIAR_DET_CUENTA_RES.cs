@@ -1,0 +1,22 @@
+using Dalrazo.Bd40;
+using System;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+
+namespace Dalrazo
+{
+    public interface IREPORTE_AUXILIAR_DET_CUENTA_RES
+    {          
+        string EMPGRUPO_COD { get; }        
+        string EMP_COD { get; }         
+        string CFEJERC_COD { get; }       
+        string CFATODIARI_COD { get; }      
+        Nullable<int>  CFATOCAB_REFER { get; }      
+        Nullable<int>  LINEA { get; }        
+        string  NUMUNLDENPOL { get; }      
+        Nullable<DateTime>  FECHA { get; }        
+        string  CONCEPTO { get; }        
+        Nullable<decimal>  DEBE { get; }        
+        Nullable<decimal>  HABER { get; }
+    }
+}
