@@ -1,14 +1,17 @@
 namespace Dalrazo.Utilidades
 {
-  public class Celda : ICelda
+  public partial class Celda : ICelda
   {
     public Direccion Dir1 { get; private set; }
     public Direccion Dir2 { get; private set; }
+    private System.Collections.Generic.HashSet<IVisitante> visitados;
+    partial void AlIniciar();
 
     public Celda(Direccion dir1,
                  Direccion dir2) {
       Dir1 = dir1;
       Dir2 = dir2;
+      AlIniciar();
     }
 
     void ICelda.Aceptar(IVisitante visitante) {

@@ -12,9 +12,10 @@ using unoidl.com.sun.star.view;
 using uno;
 
 namespace Dalrazo.Utilidades {
-	public class Valor : ICelda {
+	public partial class Valor : ICelda {
 		public ICelda Celda { get; private set; }
 		public object Objeto { get; private set; }
+		partial void CalcularNatural();
 
 		public Valor (ICelda celda, object objeto) {
 			Celda = celda;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Dalrazo.Utilidades
 {
-	public abstract partial class Celda
+	public partial class Celda
 	{
 		partial void AlIniciar()
 		{

@@ -1,4 +1,3 @@
-using OOo = Ov;
 using System.Collections.Generic;
 
 namespace Dalrazo.Utilidades

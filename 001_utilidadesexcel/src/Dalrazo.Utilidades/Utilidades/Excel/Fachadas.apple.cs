@@ -1,4 +1,3 @@
-using OOo = Ov;
 using System.Linq.Expressions;
 using System.Security.Permissions;
 

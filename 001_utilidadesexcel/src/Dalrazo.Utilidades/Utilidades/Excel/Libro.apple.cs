@@ -1,4 +1,3 @@
-using OOo = Ov;
 
 namespace Dalrazo.Utilidades
 {

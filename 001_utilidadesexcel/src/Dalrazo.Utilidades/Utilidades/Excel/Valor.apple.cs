@@ -1,9 +1,8 @@
-using Tipos;
 
 namespace Dalrazo.Utilidades
 {
 	public partial class Valor
 	{
-		public dynamic Raw { get { return valor; } set { valor = value; CalcularNatural(); } }
+		public dynamic Raw { get { return Objeto; } set { Objeto = value; CalcularNatural(); } }
 	}
 }

@@ -4,7 +4,7 @@ namespace Dalrazo.Utilidades {
     /// <summary>
     /// Representa una página de un libro de cálculo.
     /// </summary>
-    public class Hoja {
+    public partial class Hoja {
         /// <summary>
         /// Crea una nueva hoja con el nombre dado.
         /// </summary>
@@ -32,6 +32,9 @@ namespace Dalrazo.Utilidades {
         /// Número de puntos de alto de fila
         /// </summary>
         public double PuntosAlto { get; private set; }
+
+        private long maxFilasUsadas, maxColumnasUsadas;
+        partial void AlMarcarParaDibujo(long p_i, long p_j);
 
         /// <summary>
         /// Construye una nueva hoja sin contenido.

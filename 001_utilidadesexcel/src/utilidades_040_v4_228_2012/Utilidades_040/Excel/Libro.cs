@@ -4,7 +4,7 @@ namespace Dalrazo.Utilidades {
     /// <summary>
     /// Representa un libro de cálculo.
     /// </summary>
-    public class Libro {
+    public partial class Libro {
         /// <summary>
         /// Crea un nuevo libro sin hojas.
         /// </summary>
