@@ -456,6 +456,17 @@ namespace Dalrazo
             var resultado = instancia.DAME_DESCRIP(transaccion, p_cod);
             return resultado;
         }
+
+        public static String DESCRIP(
+            IDbTransaction transaccion,
+            String p_idiomas_cod,
+            String p_opcion
+        )
+        {
+            var instancia = ObtenerImplementacion(transaccion.Connection);
+            var resultado = instancia.DESCRIP(transaccion, p_idiomas_cod, p_opcion);
+            return resultado;
+        }
     }
 
     public class Monedas_pkgException : Exception

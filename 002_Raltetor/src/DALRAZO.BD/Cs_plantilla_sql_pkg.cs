@@ -4,8 +4,6 @@ namespace Dalrazo
     using System;
     using System.Data;
     using System.Collections.Generic;
-    using Dalrazo.BD;
-    using Dalrazo.BD.Common;
 	#endregion
 
 	/// <summary>

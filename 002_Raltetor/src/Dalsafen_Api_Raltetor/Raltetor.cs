@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Bd40;
 
 namespace Dalrazo
 {

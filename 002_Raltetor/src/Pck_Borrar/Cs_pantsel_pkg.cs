@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Dalrazo;
-using Dalrazo.Dml;
 
 namespace Dalrazo.Bd
 {

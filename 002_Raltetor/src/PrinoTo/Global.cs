@@ -4,7 +4,6 @@ using System.Data;
 
 namespace Dalrazo
 {
-	[Obsolete()]
 	public static partial class Global
 	{
 		public static System.Nullable<decimal> RBM_CT_03(IDbTransaction transaccion, System.Nullable<long> p, System.Nullable<long> q, out System.Nullable<long> doble)

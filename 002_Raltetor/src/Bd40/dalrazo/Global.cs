@@ -1,6 +1,5 @@
 #pragma warning disable 0618
 
-using Enlace;
 using System;
 using System.Data;
 

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Data;
 using System.Collections.Generic;
-using Dalrazo.Bd40;
 using System;
 
 namespace Dalrazo

@@ -7,7 +7,6 @@ namespace Dalrazo
     // Helper class to manage the concrete implementations
     public static partial class Global 
     {
-        static System.Collections.Generic.IDictionary<string, IGlobal> mapa = new System.Collections.Generic.Dictionary<string, IGlobal>();
 
         public static string TR_GGALBLIN_INSERTAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, Nullable<int> p_n_albaran)
         {

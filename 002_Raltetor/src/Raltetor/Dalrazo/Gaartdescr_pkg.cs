@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Data;
-using Bd40;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.Data;
-using Bd40;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 

@@ -1,4 +1,3 @@
-using Dalrazo.Bd40;
 using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;

@@ -1,7 +1,6 @@
 namespace Dalrazo.Bd {
     using System;
     using System.Data;
-    using NM = System.Collections.Generic.Dictionary<string, Objeto>;
     using System.Collections.Generic;
     
     public static class Cfivazon_pkg {

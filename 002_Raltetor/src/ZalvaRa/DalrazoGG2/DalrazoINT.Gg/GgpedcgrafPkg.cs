@@ -1,5 +1,4 @@
 using System.Data;
-using Bd;
 
 namespace Dalrazo
 {

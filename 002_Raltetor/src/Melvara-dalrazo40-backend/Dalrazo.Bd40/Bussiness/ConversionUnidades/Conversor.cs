@@ -177,7 +177,7 @@ namespace Dalrazo.Bd.ConversionUnidades
                     return p_cantidadVisual;
                 else
                 {
-                    decimal? cantidadFinal = @global.GAUNITIP_C_CONVER_GAART(this.transaccion,
+                    decimal? cantidadFinal = Global.GAUNITIP_C_CONVER_GAART(this.transaccion,
                        this.empgrupo_cod,
                        this.gaart_cod,
                        System.DateTime.Now,
@@ -185,7 +185,6 @@ namespace Dalrazo.Bd.ConversionUnidades
                        null,
                        this.gaunitip_ori,
                        p_cantidadVisual,
-                       null,
                        null
                        );
 
@@ -199,7 +198,7 @@ namespace Dalrazo.Bd.ConversionUnidades
                     return p_cantidad;
                 else
                 {
-                    decimal? cantidadFinal = @global.GAUNITIP_C_CONVER_GAART(this.transaccion,
+                    decimal? cantidadFinal = Global.GAUNITIP_C_CONVER_GAART(this.transaccion,
                        this.empgrupo_cod,
                        this.gaart_cod,
                        System.DateTime.Now,
@@ -207,7 +206,6 @@ namespace Dalrazo.Bd.ConversionUnidades
                        null,
                        this.gaunitip_des,
                        p_cantidad,
-                       null,
                        null
                        );
 
@@ -286,7 +284,7 @@ namespace Dalrazo.Bd.ConversionUnidades
                 if (gaunitip_cod_ori == gaunitip_cod_des)
                     return p_cantidad;  // si se da el caso de que pedimos convertir a la misma unidad, no actuamos
                 // Convertir la cantidad
-                decimal? cantidadFinal = @global.GAUNITIP_C_CONVER_GAART(
+                decimal? cantidadFinal = Global.GAUNITIP_C_CONVER_GAART(
                     this.transaccion,
                     this.empgrupo_cod,
                     p_gaart_cod,
@@ -297,7 +295,6 @@ namespace Dalrazo.Bd.ConversionUnidades
                     // Se pasa el nombre de la unidad destino:
                     gaunitip_cod_des,
                     p_cantidad,
-                    null,
                     null
                     );
 
@@ -337,7 +334,7 @@ namespace Dalrazo.Bd.ConversionUnidades
                     return p_cantidadVisual;  // no se ha preguntado la unidad origen del objeto, ni tampoco la del 
                 // artículo, si se da el caso de que pedimos convertir a la misma unidad, no actuamos
                 // Convertir la cantidad
-                decimal? cantidadFinal = @global.GAUNITIP_C_CONVER_GAART(
+                decimal? cantidadFinal = Global.GAUNITIP_C_CONVER_GAART(
                     this.transaccion,
                     this.empgrupo_cod,
                     p_gaart_cod,
@@ -348,7 +345,6 @@ namespace Dalrazo.Bd.ConversionUnidades
                     // Se pasa el nombre de la unidad destino:
                     p_gaunitip_cod,
                     p_cantidadVisual,
-                    null,
                     null
                     );
 
@@ -388,7 +384,7 @@ namespace Dalrazo.Bd.ConversionUnidades
                     return p_cantidad;  // no se ha preguntado la unidad origen del objeto, ni tampoco la del 
                 // artículo, si se da el caso de que pedimos convertir a la misma unidad, no actuamos
                 // Convertir la cantidad
-                decimal? cantidadFinal = @global.GAUNITIP_C_CONVER_GAART(
+                decimal? cantidadFinal = Global.GAUNITIP_C_CONVER_GAART(
                     this.transaccion,
                     this.empgrupo_cod,
                     p_gaart_cod,
@@ -399,7 +395,6 @@ namespace Dalrazo.Bd.ConversionUnidades
                     // Se pasa el nombre de la unidad destino:
                     gaunitip_cod_des,
                     p_cantidad,
-                    null,
                     null
                     );
 

@@ -6,7 +6,6 @@ using System.Data.Odbc;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using Dalrazo.Bd40;
 namespace Dalrazo
 {
     public class Bancosuc_pkgException : Exception
