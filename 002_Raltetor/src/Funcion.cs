@@ -6,8 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
+using System.Reflection.Emit;
 
 namespace Dalrazo.Bd
 {
@@ -46,7 +45,11 @@ namespace Dalrazo.Bd
 			if (typeof(Delegate).IsAssignableFrom(tipo))
 				return (T)(object)delegados.GetOrAdd(tipo, CrearDelegado);
 			if (tipo.IsInterface)
-				return (T)new Implementacion(tipo).GetTransparentProxy();
+				return (T)Implementar(tipo, metodo =>
+				{
+					string rutina = NombreRutina(metodo, metodo.DeclaringType);
+					return valores => Llamar(rutina, metodo, valores);
+				});
 			throw new ArgumentException(string.Format("{0} no es un delegado ni una interfaz", tipo.FullName));
 		}
 
@@ -208,7 +211,7 @@ namespace Dalrazo.Bd
 					Dictionary<string, object> columnas = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 					for (int i = 0; i < lector.FieldCount; i++)
 						columnas[lector.GetName(i)] = lector.GetValue(i);
-					filas.Add(new Fila(tipoFila, columnas).GetTransparentProxy());
+					filas.Add(CrearFila(tipoFila, columnas));
 				}
 				while (lector.NextResult())
 				{
@@ -245,58 +248,109 @@ namespace Dalrazo.Bd
 			return Convert.ChangeType(valor, subyacente, CultureInfo.InvariantCulture);
 		}
 
+		private static readonly ConcurrentDictionary<Type, Type> implementaciones = new ConcurrentDictionary<Type, Type>();
+		private static readonly Lazy<ModuleBuilder> modulo = new Lazy<ModuleBuilder>(() => AppDomain.CurrentDomain
+			.DefineDynamicAssembly(new AssemblyName("Dalrazo.Bd.Implementaciones"), AssemblyBuilderAccess.Run)
+			.DefineDynamicModule("Dalrazo.Bd.Implementaciones"));
+
 		/// <summary>
-		/// Implementación de una interfaz de rutinas: cada método llama a la rutina de su nombre.
+		/// Un objeto que implementa la interfaz: cada método pasa sus argumentos a la llamada que le da
+		/// <paramref name="llamada"/>, y toma de ella su resultado y sus valores de salida.
 		/// </summary>
-		private class Implementacion : RealProxy
+		private static object Implementar(Type interfaz, Func<MethodInfo, Func<object[], object>> llamada)
 		{
-			private readonly Type interfaz;
+			Type tipo = implementaciones.GetOrAdd(interfaz, CrearImplementacion);
+			return Activator.CreateInstance(tipo, new object[] { Metodos(interfaz).Select(llamada).ToArray() });
+		}
 
-			public Implementacion(Type interfaz)
-				: base(interfaz)
-			{
-				this.interfaz = interfaz;
-			}
+		private static MethodInfo[] Metodos(Type interfaz)
+		{
+			return new[] { interfaz }.Concat(interfaz.GetInterfaces()).SelectMany(i => i.GetMethods()).ToArray();
+		}
 
-			public override IMessage Invoke(IMessage mensaje)
+		/// <summary>
+		/// Clase que implementa la interfaz llamando, en cada método, a la llamada de su posición
+		/// (los valores de salida se copian de vuelta desde el vector de argumentos).
+		/// </summary>
+		private static Type CrearImplementacion(Type interfaz)
+		{
+			TypeBuilder tipo;
+			lock (modulo)
+				tipo = modulo.Value.DefineType("Dalrazo.Bd.Implementaciones." + interfaz.FullName + "." + Guid.NewGuid().ToString("N"),
+					TypeAttributes.Public | TypeAttributes.Sealed | TypeAttributes.Class, typeof(object), new[] { interfaz });
+			FieldBuilder llamadas = tipo.DefineField("llamadas", typeof(Func<object[], object>[]), FieldAttributes.Private | FieldAttributes.InitOnly);
+			ILGenerator il = tipo.DefineConstructor(MethodAttributes.Public, CallingConventions.Standard, new[] { typeof(Func<object[], object>[]) }).GetILGenerator();
+			il.Emit(OpCodes.Ldarg_0);
+			il.Emit(OpCodes.Call, typeof(object).GetConstructor(Type.EmptyTypes));
+			il.Emit(OpCodes.Ldarg_0);
+			il.Emit(OpCodes.Ldarg_1);
+			il.Emit(OpCodes.Stfld, llamadas);
+			il.Emit(OpCodes.Ret);
+			MethodInfo[] metodos = Metodos(interfaz);
+			for (int k = 0; k < metodos.Length; k++)
 			{
-				IMethodCallMessage llamada = (IMethodCallMessage)mensaje;
-				MethodInfo metodo = (MethodInfo)llamada.MethodBase;
-				object[] valores = llamada.Args;
-				try
+				MethodInfo metodo = metodos[k];
+				Type[] tipos = metodo.GetParameters().Select(p => p.ParameterType).ToArray();
+				MethodBuilder implementacion = tipo.DefineMethod(metodo.DeclaringType.Name + "." + metodo.Name + "_" + k,
+					MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot,
+					metodo.ReturnType, tipos);
+				il = implementacion.GetILGenerator();
+				LocalBuilder valores = il.DeclareLocal(typeof(object[]));
+				il.Emit(OpCodes.Ldc_I4, tipos.Length);
+				il.Emit(OpCodes.Newarr, typeof(object));
+				il.Emit(OpCodes.Stloc, valores);
+				for (int i = 0; i < tipos.Length; i++)
 				{
-					object resultado = Llamar(NombreRutina(metodo, interfaz), metodo, valores);
-					return new ReturnMessage(resultado, valores, valores.Length, llamada.LogicalCallContext, llamada);
+					Type t = tipos[i].IsByRef ? tipos[i].GetElementType() : tipos[i];
+					il.Emit(OpCodes.Ldloc, valores);
+					il.Emit(OpCodes.Ldc_I4, i);
+					il.Emit(OpCodes.Ldarg, i + 1);
+					if (tipos[i].IsByRef)
+						il.Emit(OpCodes.Ldobj, t);
+					if (t.IsValueType)
+						il.Emit(OpCodes.Box, t);
+					il.Emit(OpCodes.Stelem_Ref);
 				}
-				catch (Exception ex)
+				il.Emit(OpCodes.Ldarg_0);
+				il.Emit(OpCodes.Ldfld, llamadas);
+				il.Emit(OpCodes.Ldc_I4, k);
+				il.Emit(OpCodes.Ldelem_Ref);
+				il.Emit(OpCodes.Ldloc, valores);
+				il.Emit(OpCodes.Callvirt, typeof(Func<object[], object>).GetMethod("Invoke"));
+				for (int i = 0; i < tipos.Length; i++)
 				{
-					return new ReturnMessage(ex, llamada);
+					if (!tipos[i].IsByRef)
+						continue;
+					il.Emit(OpCodes.Ldarg, i + 1);
+					il.Emit(OpCodes.Ldloc, valores);
+					il.Emit(OpCodes.Ldc_I4, i);
+					il.Emit(OpCodes.Ldelem_Ref);
+					il.Emit(OpCodes.Unbox_Any, tipos[i].GetElementType());
+					il.Emit(OpCodes.Stobj, tipos[i].GetElementType());
 				}
+				if (metodo.ReturnType == typeof(void))
+					il.Emit(OpCodes.Pop);
+				else
+					il.Emit(OpCodes.Unbox_Any, metodo.ReturnType);
+				il.Emit(OpCodes.Ret);
+				tipo.DefineMethodOverride(implementacion, metodo);
 			}
+			return tipo.CreateType();
 		}
 
 		/// <summary>
 		/// Fila de un cursor: cada propiedad de la interfaz de fila lee la columna de su nombre.
 		/// </summary>
-		private class Fila : RealProxy
+		private static object CrearFila(Type interfaz, Dictionary<string, object> columnas)
 		{
-			private readonly Dictionary<string, object> columnas;
-
-			public Fila(Type interfaz, Dictionary<string, object> columnas)
-				: base(interfaz)
+			return Implementar(interfaz, metodo =>
 			{
-				this.columnas = columnas;
-			}
-
-			public override IMessage Invoke(IMessage mensaje)
-			{
-				IMethodCallMessage llamada = (IMethodCallMessage)mensaje;
-				MethodInfo metodo = (MethodInfo)llamada.MethodBase;
 				object valor;
 				if (!metodo.Name.StartsWith("get_") || !columnas.TryGetValue(metodo.Name.Substring(4), out valor))
-					return new ReturnMessage(new MissingMemberException(metodo.DeclaringType.Name, metodo.Name), llamada);
-				return new ReturnMessage(Convertir(valor, metodo.ReturnType), null, 0, llamada.LogicalCallContext, llamada);
-			}
+					return valores => { throw new MissingMemberException(metodo.DeclaringType.Name, metodo.Name); };
+				valor = Convertir(valor, metodo.ReturnType);
+				return valores => valor;
+			});
 		}
 	}
 }
