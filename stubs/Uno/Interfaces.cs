@@ -7,13 +7,11 @@ namespace uno
 {
 	public struct Any
 	{
-		public Type Type { get; private set; }
 		public object Value { get; private set; }
 
 		public Any(Type type, object value)
 			: this()
 		{
-			Type = type;
 			Value = value;
 		}
 	}
@@ -62,8 +60,6 @@ namespace unoidl.com.sun.star.beans
 {
 	public class PropertyValue
 	{
-		public string Name;
-		public global::uno.Any Value;
 	}
 
 	public interface XPropertySet
