@@ -126,7 +126,7 @@ namespace unoidl.com.sun.star.table
 	public class BorderLine
 	{
 		public int Color;
-		public short InnerLineWidth;
+		public short OuterLineWidth;
 	}
 
 	public enum CellHoriJustify

@@ -34,7 +34,7 @@ namespace Dalrazo.Tests
 			Assert.Equal(150f, a1["CharWeight"]);
 			Assert.Equal("Arial", a1["CharFontName"]);
 			Assert.Equal(14.0, a1["CharHeight"]);
-			Assert.NotNull(a1["CellBackColor"]);
+			Assert.Equal(6, a1["CellBackColor"]);
 			Assert.Equal(CellHoriJustify.CENTER, a1["HoriJustify"]);
 			Assert.Equal(12.5, b1.Valor);
 			Assert.Null(b1.Formula);
@@ -44,11 +44,11 @@ namespace Dalrazo.Tests
 			Assert.Equal(true, b1["IsTextWrapped"]);
 			Assert.Equal("3", ventas.Celda(2, 0).Formula);
 
-			Assert.Equal((short)500, ((BorderLine)a1["TopBorder"]).InnerLineWidth);
-			Assert.Equal((short)500, ((BorderLine)a1["LeftBorder"]).InnerLineWidth);
-			Assert.Equal((short)0, ((BorderLine)a1["RightBorder"]).InnerLineWidth);
-			Assert.Equal((short)500, ((BorderLine)b2["BottomBorder"]).InnerLineWidth);
-			Assert.Equal((short)500, ((BorderLine)b2["RightBorder"]).InnerLineWidth);
+			Assert.Equal((short)500, ((BorderLine)a1["TopBorder"]).OuterLineWidth);
+			Assert.Equal((short)500, ((BorderLine)a1["LeftBorder"]).OuterLineWidth);
+			Assert.Equal((short)0, ((BorderLine)a1["RightBorder"]).OuterLineWidth);
+			Assert.Equal((short)500, ((BorderLine)b2["BottomBorder"]).OuterLineWidth);
+			Assert.Equal((short)500, ((BorderLine)b2["RightBorder"]).OuterLineWidth);
 
 			Assert.Equal(new[] { 0, 2, 1, 2 }, ventas.Combinadas.Single());
 			Assert.Equal("Total", ventas.Celda(0, 2).Formula);
@@ -57,11 +57,12 @@ namespace Dalrazo.Tests
 			Assert.Equal(2539, ventas.Columna(0)["Width"]);
 			Assert.Equal(1058, ventas.Fila(0)["Height"]);
 			Assert.Equal((short)1, documento.EstiloPagina["ScaleToPagesX"]);
+			Assert.Equal((short)0, documento.EstiloPagina["ScaleToPagesY"]);
 
 			HojaCalc notas = documento.Hojas[1];
 			Assert.Equal("Sin datos", notas.Celda(1, 1).Formula);
-			Assert.Equal((short)50, ((BorderLine)notas.Celda(1, 1)["BottomBorder"]).InnerLineWidth);
-			Assert.Equal((short)0, ((BorderLine)notas.Celda(1, 1)["TopBorder"]).InnerLineWidth);
+			Assert.Equal((short)50, ((BorderLine)notas.Celda(1, 1)["BottomBorder"]).OuterLineWidth);
+			Assert.Equal((short)0, ((BorderLine)notas.Celda(1, 1)["TopBorder"]).OuterLineWidth);
 		}
 
 		[Fact]
@@ -78,9 +79,9 @@ namespace Dalrazo.Tests
 
 			CeldaCalc a2 = Escritorio.Documentos.Last().Hojas[0].Celda(0, 1);
 			BorderLine inferior = (BorderLine)a2["BottomBorder"], superior = (BorderLine)a2["TopBorder"];
-			Assert.Equal((short)1000, inferior.InnerLineWidth);
+			Assert.Equal((short)1000, inferior.OuterLineWidth);
 			Assert.Equal(0xFF0000, inferior.Color);
-			Assert.Equal((short)50, superior.InnerLineWidth);
+			Assert.Equal((short)50, superior.OuterLineWidth);
 		}
 
 		[Fact]

@@ -440,7 +440,7 @@ namespace Dalrazo.Utilidades {
 			public void Visitar (ColorFondo fondo) {
 				fondo.Celda.Aceptar (this);
 				XPropertySet propiedades = (XPropertySet)rango;
-				propiedades.SetPropertyValue ("CellBackColor", 0x110000);
+				propiedades.SetPropertyValue ("CellBackColor", fondo.Color);
 			}
 
 			public void Visitar (ColorFuente colorFuente) {
@@ -739,7 +739,7 @@ namespace Dalrazo.Utilidades {
 			/* Opción "todo el documento en una página" */
 			XPropertySet propiedadesEstilo = (XPropertySet)estilo;
 			propiedadesEstilo.SetPropertyValue ("ScaleToPagesX", (short)1);
-			propiedadesEstilo.SetPropertyValue ("ScaleToPagesY", false);
+			propiedadesEstilo.SetPropertyValue ("ScaleToPagesY", (short)0);
 		}
 
 		static void DibujarBordes(XSpreadsheet hoja, BordesCelda[,] bordes) {
@@ -753,7 +753,7 @@ namespace Dalrazo.Utilidades {
 							short GrosorLinea = bordeCelda.Superior.Grosor == GrosorBorde.Fino ? (short)50 : bordeCelda.Superior.Grosor == GrosorBorde.Medio ? (short)500 : (short)1000;
 
 							unoidl.com.sun.star.table.BorderLine lineaBorde = (unoidl.com.sun.star.table.BorderLine)(propiedades.getPropertyValue ("TopBorder").Value);
-							lineaBorde.InnerLineWidth = GrosorLinea;
+							lineaBorde.OuterLineWidth = GrosorLinea;
 							lineaBorde.Color = bordeCelda.Superior.Color;
 							propiedades.SetPropertyValue ("TopBorder", lineaBorde);
 						}
@@ -762,7 +762,7 @@ namespace Dalrazo.Utilidades {
 							short GrosorLinea = bordeCelda.Izquierdo.Grosor == GrosorBorde.Fino ? (short)50 : bordeCelda.Izquierdo.Grosor == GrosorBorde.Medio ? (short)500 : (short)1000;
 
 							unoidl.com.sun.star.table.BorderLine lineaBorde = (unoidl.com.sun.star.table.BorderLine)(propiedades.getPropertyValue ("LeftBorder").Value);
-							lineaBorde.InnerLineWidth = GrosorLinea;
+							lineaBorde.OuterLineWidth = GrosorLinea;
 							lineaBorde.Color = bordeCelda.Izquierdo.Color;
 							propiedades.SetPropertyValue ("LeftBorder", lineaBorde);
 						}
@@ -771,7 +771,7 @@ namespace Dalrazo.Utilidades {
 							short GrosorLinea = bordeCelda.Inferior.Grosor == GrosorBorde.Fino ? (short)50 : bordeCelda.Inferior.Grosor == GrosorBorde.Medio ? (short)500 : (short)1000;
 
 							unoidl.com.sun.star.table.BorderLine lineaBorde = (unoidl.com.sun.star.table.BorderLine)(propiedades.getPropertyValue ("BottomBorder").Value);
-							lineaBorde.InnerLineWidth = GrosorLinea;
+							lineaBorde.OuterLineWidth = GrosorLinea;
 							lineaBorde.Color = bordeCelda.Inferior.Color;
 							propiedades.SetPropertyValue ("BottomBorder", lineaBorde);
 						}
@@ -780,7 +780,7 @@ namespace Dalrazo.Utilidades {
 							short GrosorLinea = bordeCelda.Derecho.Grosor == GrosorBorde.Fino ? (short)50 : bordeCelda.Derecho.Grosor == GrosorBorde.Medio ? (short)500 : (short)1000;
 
 							unoidl.com.sun.star.table.BorderLine lineaBorde = (unoidl.com.sun.star.table.BorderLine)(propiedades.getPropertyValue ("RightBorder").Value);
-							lineaBorde.InnerLineWidth = GrosorLinea;
+							lineaBorde.OuterLineWidth = GrosorLinea;
 							lineaBorde.Color = bordeCelda.Derecho.Color;
 							propiedades.SetPropertyValue ("RightBorder", lineaBorde);
 						}
