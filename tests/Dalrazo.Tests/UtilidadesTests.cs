@@ -42,6 +42,9 @@ namespace Dalrazo.Tests
 			Assert.Equal(2, errores.Length);
 			Assert.Contains(errores, e => e.Contains("numero"));
 			Assert.Contains(errores, e => e.Contains("cantidad"));
+
+			Validar("<pedido numero='7'>", out advertencias, out errores);
+			Assert.NotEmpty(errores);
 		}
 
 		[Fact]

@@ -45,7 +45,9 @@ namespace Dalrazo.Utilidades {
                         while(xReader.Read()) {
                         }
                     }
-                    catch { }
+                    catch(System.Exception ex) {
+                        lErrores.Add(ex.Message);
+                    }
                 }
                 p_advertencias = lAdvertencias.ToArray();
                 p_errores = lErrores.ToArray();
