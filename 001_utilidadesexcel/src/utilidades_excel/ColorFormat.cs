@@ -3,7 +3,7 @@ namespace Dalrazo.Utilidades {
     internal ColorFormat(object colorFormat) : base(colorFormat) {
     }
     public long SchemeColor { get {
-      return (System.Int64) GetProperty("SchemeColor");
+      return System.Convert.ToInt64(GetProperty("SchemeColor"));
       } set { SetProperty("SchemeColor", value); } }
   }
 }
