@@ -22,10 +22,14 @@ namespace Dalrazo
             {
                 System.Diagnostics.Trace.WriteLine(string.Format(
                 "Cargando ensamblado {0} desde {1}", nombreEnsamblado, path));
-                string rutaCompleta = System.IO.Path.Combine(path, nombreEnsamblado);
                 try
                 {
+                    string rutaCompleta = System.IO.Path.Combine(path, nombreEnsamblado);
                     assembly = System.Reflection.Assembly.LoadFile(rutaCompleta);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {
