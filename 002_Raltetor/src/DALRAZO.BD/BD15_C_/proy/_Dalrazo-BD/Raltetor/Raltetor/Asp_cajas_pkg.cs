@@ -92,10 +92,13 @@ namespace Dalrazo
             string nombreEnsambladoNet = String.IsNullOrEmpty(Asp_cajas_pkg.NombreEnsamblado) ?
                 "Dalrazo;" + tipoConexionProveedor + ".dll" : Asp_cajas_pkg.NombreEnsamblado;
             IAsp_cajas_pkg ensamblado;
-            if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
+            lock (mapa)
             {
-                ensamblado = Asp_cajas_pkg.CargarEnsamblado(nombreEnsambladoNet);
-                mapa.Add(tipoConexionProveedor, ensamblado);
+                if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
+                {
+                    ensamblado = Asp_cajas_pkg.CargarEnsamblado(nombreEnsambladoNet);
+                    mapa.Add(tipoConexionProveedor, ensamblado);
+                }
             }
             return ensamblado;
         }
