@@ -95,6 +95,7 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			ICcpaccori_pkg impl;
+			lock (mapa)
 			if (!mapa.TryGetValue(dllConn, out impl))
 			{
 				impl = CargarEnsamblado(nombreEnsamblado);
