@@ -102,10 +102,13 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			ICcpacgraf_pkg impl;
-			if (!mapa.TryGetValue(dllConn, out impl))
+			lock (mapa)
 			{
-				impl = CargarEnsamblado(nombreEnsamblado);
-				mapa.Add(dllConn, impl);
+				if (!mapa.TryGetValue(dllConn, out impl))
+				{
+					impl = CargarEnsamblado(nombreEnsamblado);
+					mapa.Add(dllConn, impl);
+				}
 			}
 			return impl;
 		}
