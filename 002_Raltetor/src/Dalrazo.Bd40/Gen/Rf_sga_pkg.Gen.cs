@@ -89,10 +89,15 @@ namespace Dalrazo
 			foreach (String ruta in entorno)
 			{
 				System.Diagnostics.Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
-				String rutaEnsamblado = Path.Combine(ruta, nombreEnsamblado);
 				try
 				{
+					String rutaEnsamblado = Path.Combine(ruta, nombreEnsamblado);
 					assembly = Assembly.LoadFile(rutaEnsamblado);
+				}
+				catch (ArgumentException)
+				{
+					System.Diagnostics.Trace.WriteLine(String.Format("Ensamblado {0} no encontrado en {1}", nombreEnsamblado, ruta));
+					continue;
 				}
 				catch (FileNotFoundException)
 				{
