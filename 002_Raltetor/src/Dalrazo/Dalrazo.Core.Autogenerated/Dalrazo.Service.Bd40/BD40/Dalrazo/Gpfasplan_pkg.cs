@@ -78,9 +78,11 @@ namespace Dalrazo {
            var nombreEnsamblado = string.IsNullOrEmpty(NombreEnsamblado) ? "Dalrazo;" + clave  + ".dll" : NombreEnsamblado;
 
             IGpfasplan_pkg resultado;
+            lock (mapa) {
             if (!mapa.TryGetValue(clave, out resultado)) {
                resultado = CargarEnsamblado(nombreEnsamblado);
                mapa.Add(clave, resultado);
+            }
             }
             return resultado;
         }
