@@ -77,10 +77,13 @@ namespace Dalrazo
             else
                 ensamblado = NombreEnsamblado;
             ICslogbook_pkg paquete;
-            if (!mapa.TryGetValue(clave, out paquete))
+            lock (mapa)
             {
-                paquete = CargarEnsamblado(ensamblado);
-                mapa.Add(clave, paquete);
+                if (!mapa.TryGetValue(clave, out paquete))
+                {
+                    paquete = CargarEnsamblado(ensamblado);
+                    mapa.Add(clave, paquete);
+                }
             }
             return paquete;
         }
