@@ -65,11 +65,15 @@ namespace Dalrazo
 			foreach (var ruta in rutas)
 			{
 				Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
-				string rutaCompleta = Path.Combine(ruta, nombreEnsamblado);
 				try
 				{
+					string rutaCompleta = Path.Combine(ruta, nombreEnsamblado);
 					ensamblado = Assembly.LoadFile(rutaCompleta);
 					break;
+				}
+				catch (ArgumentException)
+				{
+					continue;
 				}
 				catch (FileNotFoundException)
 				{

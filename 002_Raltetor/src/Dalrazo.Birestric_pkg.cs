@@ -27,10 +27,12 @@ namespace Dalrazo {
 
             foreach (String directorio in rutasBusqueda) {
                 Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, directorio));
-                String rutaCompleta = Path.Combine(directorio, nombreEnsamblado);
 
                 try {
+                    String rutaCompleta = Path.Combine(directorio, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(rutaCompleta);
+                } catch (ArgumentException) {
+                    continue;
                 } catch (FileNotFoundException) {
                     Trace.WriteLine(String.Format("Ensamblado {0} no encontrado en {1}", nombreEnsamblado, directorio));
                     continue;

@@ -37,10 +37,14 @@ namespace Dalrazo
             foreach (string ruta in aux)
             {
                 Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
-                string rutaCompleta = Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    string rutaCompleta = Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(rutaCompleta);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

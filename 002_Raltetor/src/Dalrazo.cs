@@ -34,10 +34,14 @@ namespace Dalrazo
                         ruta
                     )
                 );
-                var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {
@@ -378,10 +382,14 @@ namespace Dalrazo
                         ruta
                     )
                 );
-                var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {
@@ -503,10 +511,14 @@ namespace Dalrazo
                         ruta
                     )
                 );
-                var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {
@@ -756,10 +768,14 @@ namespace Dalrazo
                         ruta
                     )
                 );
-                var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    var rutaEnsamblado = System.IO.Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {

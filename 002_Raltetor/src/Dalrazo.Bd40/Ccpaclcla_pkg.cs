@@ -62,10 +62,14 @@ namespace Dalrazo
 			foreach (var path in aPath2)
 			{
 				System.Diagnostics.Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, path));
-				string fullPath = Path.Combine(path, nombreEnsamblado);
 				try
 				{
+					string fullPath = Path.Combine(path, nombreEnsamblado);
 					aBd = Assembly.LoadFile(fullPath);
+				}
+				catch (ArgumentException)
+				{
+					continue;
 				}
 				catch (FileNotFoundException)
 				{

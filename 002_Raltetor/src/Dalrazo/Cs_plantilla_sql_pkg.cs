@@ -43,11 +43,15 @@ namespace Dalrazo
             foreach (var directorio in listaDirectorios)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, directorio));
-                var rutaCompleta = Path.Combine(directorio, nombreEnsamblado);
 
                 try
                 {
+                    var rutaCompleta = Path.Combine(directorio, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(rutaCompleta);
+                }
+                catch(ArgumentException)
+                {
+                    continue;
                 }
                 catch(FileNotFoundException)
                 {

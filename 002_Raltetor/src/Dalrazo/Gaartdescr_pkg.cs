@@ -40,13 +40,17 @@ namespace Dalrazo
                     "Cargando ensamblado {0} desde {1}",
                     nombreEnsamblado,
                     directorioActual));
-                string rutaEnsamblado = System.IO.Path.Combine(
-                    directorioActual,
-                    nombreEnsamblado);
                 try
                 {
+                    string rutaEnsamblado = System.IO.Path.Combine(
+                        directorioActual,
+                        nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(
                         rutaEnsamblado);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {

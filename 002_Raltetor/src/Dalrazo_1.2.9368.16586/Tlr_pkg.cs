@@ -25,10 +25,14 @@ namespace Dalrazo
             foreach (var dir in aDirs)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, dir));
-                var fichero = Path.Combine(dir, nombreEnsamblado);
                 try
                 {
+                    var fichero = Path.Combine(dir, nombreEnsamblado);
                     tlr = System.Reflection.Assembly.LoadFile(fichero);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -33,10 +33,14 @@ namespace Dalrazo
 			foreach (string direccion in direcModulos)
 			{
 			    Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, direccion));
-				string nombreArch = Path.Combine(direccion, nombreEnsamblado);
 				try
 				{
+					string nombreArch = Path.Combine(direccion, nombreEnsamblado);
 					assemb = Assembly.LoadFile(nombreArch);
+				}
+				catch(ArgumentException)
+				{
+					continue;
 				}
 				catch(FileNotFoundException)
 				{

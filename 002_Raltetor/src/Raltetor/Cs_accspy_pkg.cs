@@ -29,10 +29,14 @@ namespace Dalrazo
             foreach (string directorio in directorios)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, directorio));
-                string rutaEnsamblado = Path.Combine(directorio, nombreEnsamblado);
                 try
                 {
+                    string rutaEnsamblado = Path.Combine(directorio, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -31,10 +31,14 @@ namespace Dalrazo
             foreach (var folder in completelist)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, folder));
-                string file = Path.Combine(folder, nombreEnsamblado);
                 try
                 {
+                    string file = Path.Combine(folder, nombreEnsamblado);
                     assembly = Assembly.LoadFile(file);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

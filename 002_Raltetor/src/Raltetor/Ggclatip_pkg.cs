@@ -41,10 +41,14 @@ namespace Dalrazo
             foreach (String p in extPaths)
             {
                 Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, p));
-                String fichero = Path.Combine(p, nombreEnsamblado);
                 try
                 {
+                    String fichero = Path.Combine(p, nombreEnsamblado);
                     ens = Assembly.LoadFile(fichero);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -32,10 +32,14 @@ namespace Dalrazo
             foreach (string directorio in directorios)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, directorio));
-                string nombreArchivo = Path.Combine(directorio, nombreEnsamblado);
                 try
                 {
+                    string nombreArchivo = Path.Combine(directorio, nombreEnsamblado);
                     asm = Assembly.LoadFile(nombreArchivo);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -34,10 +34,14 @@ namespace Dalrazo
             foreach (string folder in searchFolders)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, folder));
-                string nombreEnsambladoCompleto = Path.Combine(folder, nombreEnsamblado);
                 try
                 {
+                    string nombreEnsambladoCompleto = Path.Combine(folder, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(nombreEnsambladoCompleto);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -35,10 +35,14 @@ namespace Dalrazo
 			foreach (string carpeta in dondeBuscar)
 			{
 				Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, carpeta));
-				string nombreCompleto = Path.Combine(carpeta, nombreEnsamblado);
 				try
 				{
+					string nombreCompleto = Path.Combine(carpeta, nombreEnsamblado);
 					ensamblado = Assembly.LoadFile(nombreCompleto);
+				}
+				catch (ArgumentException)
+				{
+					continue;
 				}
 				catch (FileNotFoundException)
 				{

@@ -35,11 +35,15 @@ namespace Dalrazo
             foreach (var ruta in prutas)
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
-                var ensambladoPath = Path.Combine(ruta, nombreEnsamblado);
 
                 try
                 {
+                    var ensambladoPath = Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = System.Reflection.Assembly.LoadFile(ensambladoPath);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -42,11 +42,15 @@ namespace Dalrazo
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
                 
-                string rutaEnsamblado = Path.Combine(ruta, nombreEnsamblado);
                 
                 try
                 {
+                    string rutaEnsamblado = Path.Combine(ruta, nombreEnsamblado);
                     Cs_clientes_pkgLib = Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch(ArgumentException)
+                {
+                    continue;
                 }
                 catch(FileNotFoundException)
                 {

@@ -50,10 +50,14 @@ public static String NombreEnsamblado
             foreach (String dll in dirsToSearch)
             {
                 Diagnostics.Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, dll));
-                var candidato = System.IO.Path.Combine(dll, nombreEnsamblado);
                 try
                 {
+                    var candidato = System.IO.Path.Combine(dll, nombreEnsamblado);
                     assembly = Reflection.Assembly.LoadFile(candidato);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {

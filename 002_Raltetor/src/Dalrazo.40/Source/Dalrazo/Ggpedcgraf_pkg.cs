@@ -38,10 +38,14 @@ namespace Dalrazo
             foreach (string dir in paths)
             {
                 System.Diagnostics.Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, dir));
-                string pathDll = Path.Combine(dir, nombreEnsamblado);
                 try
                 {
+                    string pathDll = Path.Combine(dir, nombreEnsamblado);
                     a = Assembly.LoadFile(pathDll);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -22,9 +22,12 @@ namespace Dalrazo {
             global::System.Diagnostics.Trace.WriteLine(string.Format("Buscando ensamblado {0}", nombreEnsamblado));
             foreach (string x in p) {
                 global::System.Diagnostics.Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, x));
-                string ensambladoTotal = global::System.IO.Path.Combine(x, nombreEnsamblado);
                 try {
+                    string ensambladoTotal = global::System.IO.Path.Combine(x, nombreEnsamblado);
                     ensamblado = global::System.Reflection.Assembly.LoadFile(ensambladoTotal);
+                }
+                catch (global::System.ArgumentException) {
+                    continue;
                 }
                 catch (global::System.IO.FileNotFoundException) {
                     global::System.Diagnostics.Trace.WriteLine(string.Format("Ensamblado {0} no encontrado en {1}", nombreEnsamblado, x));

@@ -29,11 +29,15 @@ namespace Dalrazo
                 foreach (var p in paths)
                 {
                     Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, p));
-                    var ensambladoCompleto = Path.Combine(p, nombreEnsamblado);
                     
                     try
                     {
+                        var ensambladoCompleto = Path.Combine(p, nombreEnsamblado);
                         ensamblado = Assembly.LoadFile(ensambladoCompleto);
+                    }
+                    catch (ArgumentException) 
+                    {
+                        continue;
                     }
                     catch (FileNotFoundException) 
                     {

@@ -45,10 +45,14 @@ public static class Rsocial_pkg
 			if (string.IsNullOrEmpty(path))
 				continue;
 			System.Diagnostics.Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, path));
-			string file = System.IO.Path.Combine(path, nombreEnsamblado);
 			try
 			{
+				string file = System.IO.Path.Combine(path, nombreEnsamblado);
 				asm = System.Reflection.Assembly.LoadFile(file);
+			}
+			catch (System.ArgumentException)
+			{
+				continue;
 			}
 			catch (System.IO.FileNotFoundException)
 			{

@@ -43,10 +43,14 @@ namespace Dalrazo
             foreach (string ruta in busquedaRutas)
             {
                 Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
-                string nombreArchivo = Path.Combine(ruta, nombreEnsamblado);
                 try
                 {
+                    string nombreArchivo = Path.Combine(ruta, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(nombreArchivo);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

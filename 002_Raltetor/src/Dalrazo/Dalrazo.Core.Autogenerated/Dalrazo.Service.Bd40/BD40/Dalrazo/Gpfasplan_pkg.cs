@@ -36,11 +36,15 @@ namespace Dalrazo {
             {
                 Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, ruta));
 
-                string rutaArchivoEnsamblado = Path.Combine(ruta, nombreEnsamblado);
 
                 try
                 {
+                    string rutaArchivoEnsamblado = Path.Combine(ruta, nombreEnsamblado);
                     assembly = Assembly.LoadFile(rutaArchivoEnsamblado);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

@@ -31,11 +31,15 @@ namespace Dalrazo
                 System.Diagnostics.Trace.WriteLine(
                     string.Format("Cargando ensamblado {0} desde {1}",
                                   nombreEnsamblado, directorio));
-                string rutaEnsamblado =
-                    System.IO.Path.Combine(directorio, nombreEnsamblado);
                 try
                 {
+                    string rutaEnsamblado =
+                        System.IO.Path.Combine(directorio, nombreEnsamblado);
                     ensamblado = Assembly.LoadFile(rutaEnsamblado);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
                 }
                 catch (FileNotFoundException)
                 {

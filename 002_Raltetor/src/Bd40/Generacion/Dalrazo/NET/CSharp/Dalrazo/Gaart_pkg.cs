@@ -32,10 +32,14 @@ namespace Dalrazo
 			foreach (string lugarDondeBuscar in todosLosLugaresDondeBuscar)
 			{
 				Trace.WriteLine(string.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, lugarDondeBuscar));
-				string rutaEnsamblado = Path.Combine(lugarDondeBuscar, nombreEnsamblado);
 				try
 				{
+					string rutaEnsamblado = Path.Combine(lugarDondeBuscar, nombreEnsamblado);
 					ensamblado = Assembly.LoadFile(rutaEnsamblado);
+				}
+				catch (ArgumentException)
+				{
+					continue;
 				}
 				catch (FileNotFoundException)
 				{

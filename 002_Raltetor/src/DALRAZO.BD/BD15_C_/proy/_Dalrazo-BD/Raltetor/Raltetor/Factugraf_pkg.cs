@@ -43,10 +43,14 @@ namespace Dalrazo
                 if (String.IsNullOrWhiteSpace(cam))
                     continue;
                 Trace.WriteLine(String.Format("Cargando ensamblado {0} desde {1}", nombreEnsamblado, cam));
-                string path_ens = System.IO.Path.Combine(cam, nombreEnsamblado);
                 try
                 {
+                    string path_ens = System.IO.Path.Combine(cam, nombreEnsamblado);
                     item = Assembly.LoadFile(path_ens);
+                }
+                catch (System.ArgumentException)
+                {
+                    continue;
                 }
                 catch (System.IO.FileNotFoundException)
                 {
