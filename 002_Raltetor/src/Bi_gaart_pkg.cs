@@ -111,6 +111,7 @@ namespace Dalrazo
 			else
 				nomEnsamblado = NombreEnsamblado;
 			IBi_gaart_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(mapaConexion, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nomEnsamblado);

@@ -78,6 +78,7 @@ namespace Dalrazo
 			else
 				nomEnsamblado = NombreEnsamblado;
 			IBiselec_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(mapaConexion, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nomEnsamblado);

@@ -118,6 +118,7 @@ namespace Dalrazo
 			else
 				nomEnsamblado = NombreEnsamblado;
 			ICcindica_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(mapaConexion, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nomEnsamblado);

@@ -123,6 +123,7 @@ namespace Dalrazo
 			else
 				nomEnsamblado = NombreEnsamblado;
 			ICcpaccclasi_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(mapaConexion, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nomEnsamblado);

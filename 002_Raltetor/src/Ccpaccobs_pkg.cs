@@ -125,6 +125,7 @@ namespace Dalrazo
 			else
 				nomEnsamblado = NombreEnsamblado;
 			ICcpaccobs_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(mapaConexion, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nomEnsamblado);

@@ -65,6 +65,7 @@ namespace Dalrazo {
                 ensamblado = NombreEnsamblado;
 
             IBancos_pkg impl;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out impl)) {
                 impl = CargarEnsamblado(ensamblado);
                 mapa.Add(tipoConexion, impl);

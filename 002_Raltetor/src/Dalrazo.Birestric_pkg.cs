@@ -69,6 +69,7 @@ namespace Dalrazo {
                 ensamblado = NombreEnsamblado;
 
             IBirestric_pkg impl;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out impl)) {
                 impl = CargarEnsamblado(ensamblado);
                 mapa.Add(tipoConexion, impl);

@@ -92,6 +92,7 @@ namespace Dalrazo
                 nombreCompletoEnsamblado = NombreEnsamblado;
 
             IGgprompt_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(nombreAbreviadoConexion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreCompletoEnsamblado);

@@ -89,6 +89,7 @@ namespace Dalrazo
                     : NombreEnsamblado;
 
             IGvpalletip_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out instancia))
             {
                 instancia = CargarEnsamblado(nombreEnsamblado);
@@ -437,6 +438,7 @@ namespace Dalrazo
                     : NombreEnsamblado;
 
             IIdiomas_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out instancia))
             {
                 instancia = CargarEnsamblado(nombreEnsamblado);
@@ -566,6 +568,7 @@ namespace Dalrazo
                     : NombreEnsamblado;
 
             IMonedas_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out instancia))
             {
                 instancia = CargarEnsamblado(nombreEnsamblado);
@@ -823,6 +826,7 @@ namespace Dalrazo
                     : NombreEnsamblado;
 
             IParam_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexion, out instancia))
             {
                 instancia = CargarEnsamblado(nombreEnsamblado);

@@ -65,6 +65,7 @@ namespace Dalrazo
             else
                 nombreEnsamblado = NombreEnsamblado;
             ICs_control_amedida_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

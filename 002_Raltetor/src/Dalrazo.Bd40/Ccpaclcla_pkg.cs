@@ -106,6 +106,7 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			ICcpaclcla_pkg impl;
+			lock (mapa)
 			if (!mapa.TryGetValue(dllConn, out impl))
 			{
 				impl = CargarEnsamblado(nombreEnsamblado);

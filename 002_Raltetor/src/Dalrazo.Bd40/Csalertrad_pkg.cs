@@ -107,6 +107,7 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			ICsalertrad_pkg impl;
+			lock (mapa)
 			if (!mapa.TryGetValue(dllConn, out impl))
 			{
 				impl = CargarEnsamblado(nombreEnsamblado);

@@ -86,6 +86,7 @@ namespace Dalrazo
             var nombre = string.IsNullOrEmpty(NombreEnsamblado) ? "Dalrazo;" + clave + ".dll" : NombreEnsamblado;
 
             ICs_xml_integra_pkg impl;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out impl))
             {
                 impl = CargarEnsamblado(nombre);

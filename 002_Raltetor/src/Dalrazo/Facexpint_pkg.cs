@@ -86,6 +86,7 @@ namespace Dalrazo
             var nombre = string.IsNullOrEmpty(NombreEnsamblado) ? "Dalrazo;" + clave + ".dll" : NombreEnsamblado;
 
             IFacexpint_pkg impl;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out impl))
             {
                 impl = CargarEnsamblado(nombre);

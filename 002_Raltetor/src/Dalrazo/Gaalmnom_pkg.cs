@@ -99,6 +99,7 @@ namespace Dalrazo
                 nombreEnsamblado = Dalrazo.Gaalmnom_pkg.NombreEnsamblado;
             }
             Dalrazo.IGaalmnom_pkg resultado;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out resultado))
             {
                 resultado = CargarEnsamblado(nombreEnsamblado);

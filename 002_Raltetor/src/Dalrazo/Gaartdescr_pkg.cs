@@ -100,6 +100,7 @@ namespace Dalrazo
                 nombreEnsamblado = Dalrazo.Gaartdescr_pkg.NombreEnsamblado;
             }
             Dalrazo.IGaartdescr_pkg resultado;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out resultado))
             {
                 resultado = CargarEnsamblado(nombreEnsamblado);

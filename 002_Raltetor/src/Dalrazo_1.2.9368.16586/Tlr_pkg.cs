@@ -69,6 +69,7 @@ namespace Dalrazo
             else
                 nombreEnsamblado = NombreEnsamblado;
             ITlr_pkg pckTLR;
+            lock (mapa)
             if (!mapa.TryGetValue(key, out pckTLR))
             {
                 // Cargar ensamblado de tipo de bd.

@@ -87,6 +87,7 @@ namespace Dalrazo
 			    nombreEnsamblado = Cs_sql_dinamico_pkg.NombreEnsamblado;
 			
             ICs_sql_dinamico_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(indice, out implementacion))
 			{
 				// Si no encuentra la instancia de tipo en memoria, crearla.

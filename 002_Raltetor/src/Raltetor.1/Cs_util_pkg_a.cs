@@ -87,6 +87,7 @@ namespace Dalrazo
 			    nombreEnsamblado = Cs_util_pkg.NombreEnsamblado;
 			
             ICs_util_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(indice, out implementacion))
 			{
 				// Si no encuentra la instancia de tipo en memoria, crearla.

@@ -69,6 +69,7 @@ namespace Dalrazo
             if (string.IsNullOrEmpty(NombreEnsamblado) == false) nombreEnsamblado = NombreEnsamblado;
 
             ICs_accspy_pkg implementacion;
+            lock (mapa)
             if (mapa.TryGetValue(claveMapa, out implementacion) == false)
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

@@ -72,6 +72,7 @@ namespace Dalrazo
             else
                 ensamblado = NombreEnsamblado;
             IGalotes_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(key, out implementacion))
             {
                 implementacion = CargarEnsamblado(ensamblado);

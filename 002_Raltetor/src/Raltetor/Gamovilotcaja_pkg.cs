@@ -79,6 +79,7 @@ namespace Dalrazo
             else
                 ensamblado = NombreEnsamblado;
             IGamovilotcaja_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(key, out implementacion))
             {
                 implementacion = CargarEnsamblado(ensamblado);

@@ -87,6 +87,7 @@ namespace Dalrazo
             else
                 ensamblado = NombreEnsamblado;
             IGaubic_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(key, out implementacion))
             {
                 implementacion = CargarEnsamblado(ensamblado);

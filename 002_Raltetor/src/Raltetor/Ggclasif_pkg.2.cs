@@ -81,6 +81,7 @@ namespace Dalrazo
                 nombre_ens = NombreEnsamblado;
 
             IGgclasif_pkg ret;
+            lock (mapa)
             if (!mapa.TryGetValue(nombre, out ret))
             {
                 ret = CargarEnsamblado(nombre_ens);

@@ -89,6 +89,7 @@ namespace Dalrazo
                 nombre_ens = NombreEnsamblado;
 
             IGgclatip_pkg ret;
+            lock (mapa)
             if (!mapa.TryGetValue(nombre, out ret))
             {
                 ret = CargarEnsamblado(nombre_ens);

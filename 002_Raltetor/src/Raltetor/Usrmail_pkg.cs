@@ -79,6 +79,7 @@ namespace Dalrazo
                 nombreDll = Usrmail_pkg.NombreEnsamblado;
 
             IUsrmail_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(nombreImplementacion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreDll);

@@ -76,11 +76,14 @@ namespace Dalrazo
                 nombreEnsambladoObtenido = String.Format("{0}", NombreEnsamblado);
 
             ICs_grafdoc_pkg respuesta;
-            bool existeMapa = mapa.TryGetValue(clave, out respuesta);
-            if (!existeMapa)
+            lock (mapa)
             {
-                respuesta = CargarEnsamblado(nombreEnsambladoObtenido);
-                mapa.Add(clave, respuesta);
+                bool existeMapa = mapa.TryGetValue(clave, out respuesta);
+                if (!existeMapa)
+                {
+                    respuesta = CargarEnsamblado(nombreEnsambladoObtenido);
+                    mapa.Add(clave, respuesta);
+                }
             }
             return respuesta;
         }

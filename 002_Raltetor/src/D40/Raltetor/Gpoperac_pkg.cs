@@ -81,6 +81,7 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			IGpoperac_pkg resultado;
+			lock (mapa)
 			if (!mapa.TryGetValue(clave, out resultado))
 			{
 				resultado = CargarEnsamblado(nombreEnsamblado);

@@ -82,6 +82,7 @@ namespace Dalrazo
 				nombreEnsamblado = NombreEnsamblado;
 
 			IGpsecc_pkg resultado;
+			lock (mapa)
 			if (!mapa.TryGetValue(clave, out resultado))
 			{
 				resultado = CargarEnsamblado(nombreEnsamblado);

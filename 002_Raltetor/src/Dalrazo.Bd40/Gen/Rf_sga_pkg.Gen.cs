@@ -129,6 +129,7 @@ namespace Dalrazo
 				clave = tipoConexion.FullName;
 			String nombreEnsamblado = String.IsNullOrEmpty(NombreEnsamblado) ? "Dalrazo;" + clave + ".dll" : NombreEnsamblado;
 			IRf_sga_pkg retorno;
+			lock (mapa)
 			if (!mapa.TryGetValue(clave, out retorno))
 			{
 				retorno = CargarEnsamblado(nombreEnsamblado);

@@ -85,6 +85,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
 
             ISpinterdoc_mex_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(key, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

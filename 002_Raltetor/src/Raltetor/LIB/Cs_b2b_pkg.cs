@@ -91,6 +91,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
             
             ICs_b2b_pkg implementacion;
+            lock(mapa)
             if(!mapa.TryGetValue(claveConexion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

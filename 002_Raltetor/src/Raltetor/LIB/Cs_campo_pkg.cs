@@ -87,6 +87,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
             
             ICs_campo_pkg implementacion;
+            lock(mapa)
             if(!mapa.TryGetValue(claveConexion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

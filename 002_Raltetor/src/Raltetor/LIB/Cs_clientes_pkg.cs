@@ -88,6 +88,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
             
             ICs_clientes_pkg implementacion;
+            lock(mapa)
             if(!mapa.TryGetValue(claveConexion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

@@ -87,6 +87,7 @@ public static String NombreEnsamblado
                 nomEnsamblado = NombreEnsamblado;
             
             IGgxxxclasi_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(assemblyClassName, out instancia)){
                 // Obtenemos la correspondiente implementación
                 instancia = CargarEnsamblado(nomEnsamblado);

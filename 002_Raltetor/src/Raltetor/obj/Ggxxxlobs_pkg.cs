@@ -96,6 +96,7 @@ public static String NombreEnsamblado
                 nomEnsamblado = NombreEnsamblado;
             
             IGgxxxlobs_pkg instancia;
+            lock (mapa)
             if (!mapa.TryGetValue(assemblyClassName, out instancia)){
                 // Obtenemos la correspondiente implementación
                 instancia = CargarEnsamblado(nomEnsamblado);

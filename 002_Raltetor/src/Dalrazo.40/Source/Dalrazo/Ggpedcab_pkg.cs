@@ -77,6 +77,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
 
             IGgpedcab_pkg pkg;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out pkg))
             {
                 pkg = CargarEnsamblado(nombreEnsamblado);

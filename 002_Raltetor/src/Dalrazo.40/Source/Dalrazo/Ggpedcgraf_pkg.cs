@@ -85,6 +85,7 @@ namespace Dalrazo
                 nombreEnsamblado = NombreEnsamblado;
 
             IGgpedcgraf_pkg pkg;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out pkg))
             {
                 pkg = CargarEnsamblado(nombreEnsamblado);

@@ -63,6 +63,7 @@ namespace Dalrazo {
                 ensamblado = NombreEnsamblado;
             }
             IGacaja_pkg i_;
+            lock (mapa)
             if (!mapa.TryGetValue(codigo, out i_)) {
                 i_ = CargarEnsamblado(ensamblado);
                 mapa.Add(codigo, i_);

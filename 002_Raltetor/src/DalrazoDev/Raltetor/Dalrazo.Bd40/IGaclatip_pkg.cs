@@ -62,6 +62,7 @@ namespace Dalrazo {
                 ensamblado = NombreEnsamblado;
             }
             IGaclatip_pkg i_;
+            lock (mapa)
             if (!mapa.TryGetValue(codigo, out i_)) {
                 i_ = CargarEnsamblado(ensamblado);
                 mapa.Add(codigo, i_);

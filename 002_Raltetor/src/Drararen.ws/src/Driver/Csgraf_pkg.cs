@@ -81,6 +81,7 @@ namespace Dalrazo
             else
                 ensamblado = NombreEnsamblado;
             ICsgraf_pkg paquete;
+            lock (mapa)
             if (!mapa.TryGetValue(clave, out paquete))
             {
                 paquete = CargarEnsamblado(ensamblado);

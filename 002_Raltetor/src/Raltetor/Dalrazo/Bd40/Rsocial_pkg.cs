@@ -86,6 +86,7 @@ public static class Rsocial_pkg
 		else
 			nombre = NombreEnsamblado;
 		IRsocial_pkg r;
+		lock (mapa)
 		if (!mapa.TryGetValue(claveImplementacion, out r))
 		{
 			r = CargarEnsamblado(nombre);

@@ -86,6 +86,7 @@ public static class Spenlequiv_pkg
 		else
 			nombre = NombreEnsamblado;
 		ISpenlequiv_pkg r;
+		lock (mapa)
 		if (!mapa.TryGetValue(claveImplementacion, out r))
 		{
 			r = CargarEnsamblado(nombre);

@@ -98,6 +98,7 @@ namespace Dalrazo
 
             // Carga de la implementación en caso de no haberlo utilizado antes
             IGgemp_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(nombreTipoConexion, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreDLL);

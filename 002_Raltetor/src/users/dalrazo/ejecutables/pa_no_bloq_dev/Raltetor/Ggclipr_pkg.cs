@@ -81,6 +81,7 @@ namespace Dalrazo
                 nombreEnsamblado = "Dalrazo;" + nombre + ".dll";
             else nombreEnsamblado = NombreEnsamblado;
             IGgclipr_pkg implementacion;
+            lock (mapa)
             if (!mapa.TryGetValue(nombre, out implementacion))
             {
                 implementacion = CargarEnsamblado(nombreEnsamblado);

@@ -88,6 +88,7 @@ namespace Dalrazo
 			}
 
 			IGaart_pkg implementacion;
+			lock (mapa)
 			if (!mapa.TryGetValue(claveMapa, out implementacion))
 			{
 				implementacion = CargarEnsamblado(nombreDll);

@@ -96,6 +96,7 @@ namespace Dalrazo
             string nombreEnsambladoNet = String.IsNullOrEmpty(Bancoenti_pkg.NombreEnsamblado) ?
                 "Dalrazo;" + tipoConexionProveedor + ".dll" : Bancoenti_pkg.NombreEnsamblado;
             IBancoenti_pkg ensamblado;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
             {
                 ensamblado = Bancoenti_pkg.CargarEnsamblado(nombreEnsambladoNet);

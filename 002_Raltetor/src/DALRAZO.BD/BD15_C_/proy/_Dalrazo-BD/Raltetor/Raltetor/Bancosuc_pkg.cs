@@ -96,6 +96,7 @@ namespace Dalrazo
             string nombreEnsambladoNet = String.IsNullOrEmpty(Bancosuc_pkg.NombreEnsamblado) ?
                 "Dalrazo;" + tipoConexionProveedor + ".dll" : Bancosuc_pkg.NombreEnsamblado;
             IBancosuc_pkg ensamblado;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
             {
                 ensamblado = Bancosuc_pkg.CargarEnsamblado(nombreEnsambladoNet);

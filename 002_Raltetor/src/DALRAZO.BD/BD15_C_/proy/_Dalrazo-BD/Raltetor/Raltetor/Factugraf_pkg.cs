@@ -88,6 +88,7 @@ namespace Dalrazo
             string nombreEnsambladoNet = String.IsNullOrEmpty(Factugraf_pkg.NombreEnsamblado) ?
                 "Dalrazo;" + tipoConexionProveedor + ".dll" : Factugraf_pkg.NombreEnsamblado;
             IFactugraf_pkg ensamblado;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
             {
                 ensamblado = Factugraf_pkg.CargarEnsamblado(nombreEnsambladoNet);

@@ -100,6 +100,7 @@ namespace Dalrazo
             string nombreEnsambladoNet = String.IsNullOrEmpty(Gacladescr_pkg.NombreEnsamblado) ?
                 "Dalrazo;" + tipoConexionProveedor + ".dll" : Gacladescr_pkg.NombreEnsamblado;
             IGacladescr_pkg ensamblado;
+            lock (mapa)
             if (!mapa.TryGetValue(tipoConexionProveedor, out ensamblado))
             {
                 ensamblado = Gacladescr_pkg.CargarEnsamblado(nombreEnsambladoNet);
