@@ -1,287 +1,362 @@
 using System;
 using System.Data;
-using System.Data.Common;
 
 namespace Dalrazo
 {
-    public static partial class Global
-    {
+	/// <summary>
+	/// Esta clase representa a GLOBAL.
+	/// </summary>
+	public static partial class Global
+	{
+		public static void SEDN_GG002_DATOS_RESIDUOS(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_serie, decimal? p_n_docum, decimal? p_n_lin, decimal? p_gestor, string p_ofe_ped,
+			out string p_ler, out string p_ler_des, out string p_descrip, out string p_descrip_art, out string p_gaunitip, out string p_gaunitip_des, out string p_cp, out string p_cp_des, out string p_cr, out string p_cr_des,
+			out string p_tabla1, out string p_tabla2, out string p_tabla3, out string p_tabla4_1, out string p_tabla4_2, out string p_tabla4_3, out string p_tabla5_1, out string p_tabla5_2, out string p_tabla6, out string p_tabla7,
+			out string p_cantidad, out string p_comquim, out string p_profiqui, out string p_volumen, out string p_tiprep, out string p_tiprep_des, out string p_da, out string p_sa, out string p_nt, out string p_ntran,
+			out string p_itinerario, out DateTime? p_finicio, out DateTime? p_ffin, out string p_matricula, out string p_pace, out string p_cace, out string p_clasif_tabla1, out decimal? p_c_uni1, out DateTime? p_f_entrprev, out string p_error)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SEDN_GG002_DATOS_RESIDUOS(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_serie, p_n_docum, p_n_lin, p_gestor, p_ofe_ped,
+				out p_ler, out p_ler_des, out p_descrip, out p_descrip_art, out p_gaunitip, out p_gaunitip_des, out p_cp, out p_cp_des, out p_cr, out p_cr_des,
+				out p_tabla1, out p_tabla2, out p_tabla3, out p_tabla4_1, out p_tabla4_2, out p_tabla4_3, out p_tabla5_1, out p_tabla5_2, out p_tabla6, out p_tabla7,
+				out p_cantidad, out p_comquim, out p_profiqui, out p_volumen, out p_tiprep, out p_tiprep_des, out p_da, out p_sa, out p_nt, out p_ntran,
+				out p_itinerario, out p_finicio, out p_ffin, out p_matricula, out p_pace, out p_cace, out p_clasif_tabla1, out p_c_uni1, out p_f_entrprev, out p_error);
+		}
 
-        #region Methods
+		public static void SEDN_GG002_DATOS_TRANSPORTISTA(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_serie, decimal? p_n_docum, decimal? p_n_lin, string p_ofe_ped,
+			out string p_cif, out string p_cif_nombre, out string p_ggclipr_nombre, out string p_tenti, out string p_tenti_des, out string p_forjur, out string p_forjur_des, out string p_nima, out string p_cnae_des, out string p_autamb,
+			out string p_tipo, out string p_tipo_des, out string p_tel, out string p_fax, out string p_email, out string p_dir_env, out string p_cp_env, out string p_provi_env, out string p_provi_env_des, out string p_pais_env,
+			out string p_pais_env_des, out string p_ine, out string p_ine_des, out string p_comaut, out string p_comaut_des, out string p_sex, out string p_sex_des, out string p_contac_1, out string p_contac_2, out string p_contac_3, out string p_error)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SEDN_GG002_DATOS_TRANSPORTISTA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_serie, p_n_docum, p_n_lin, p_ofe_ped,
+				out p_cif, out p_cif_nombre, out p_ggclipr_nombre, out p_tenti, out p_tenti_des, out p_forjur, out p_forjur_des, out p_nima, out p_cnae_des, out p_autamb,
+				out p_tipo, out p_tipo_des, out p_tel, out p_fax, out p_email, out p_dir_env, out p_cp_env, out p_provi_env, out p_provi_env_des, out p_pais_env,
+				out p_pais_env_des, out p_ine, out p_ine_des, out p_comaut, out p_comaut_des, out p_sex, out p_sex_des, out p_contac_1, out p_contac_2, out p_contac_3, out p_error);
+		}
 
-        public static decimal? FILTRAR_CLASIFICACIONES_GAART(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_gaclatip_cod_1, string p_gaclasif_cod_des_1, string p_gaclasif_cod_has_1, string p_gaclatip_cod_2, string p_gaclasif_cod_des_2, string p_gaclasif_cod_has_2, string p_gaclatip_cod_3, string p_gaclasif_cod_des_3, string p_gaclasif_cod_has_3, string p_gaclatip_cod_4, string p_gaclasif_cod_des_4, string p_gaclasif_cod_has_4, string p_gaclatip_cod_5, string p_gaclasif_cod_des_5, string p_gaclasif_cod_has_5)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FILTRAR_CLASIFICACIONES_GAART(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaclatip_cod_1, p_gaclasif_cod_des_1, p_gaclasif_cod_has_1, p_gaclatip_cod_2, p_gaclasif_cod_des_2, p_gaclasif_cod_has_2, p_gaclatip_cod_3, p_gaclasif_cod_des_3, p_gaclasif_cod_has_3, p_gaclatip_cod_4, p_gaclasif_cod_des_4, p_gaclasif_cod_has_4, p_gaclatip_cod_5, p_gaclasif_cod_des_5, p_gaclasif_cod_has_5);
-            return retorno;
-        }
-        public static void FIS_DAME_SITUACION_PEDLIN(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, string p_lista_tipo_dato, out decimal? p_res1, out decimal? p_res2)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FIS_DAME_SITUACION_PEDLIN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod, p_gaalmnom_cod, p_fecha, p_lista_tipo_dato, out p_res1, out p_res2);
-        }
-        public static string FIS_DAME_SU_REF_PED(IDbTransaction transaccion, string v_empgrupo_cod, string v_emp_cod, string v_tip_vc, string v_ggalbtip_cod, int? v_n_albaran, string v_n_lin, string v_gaart_cod, int? v_n_pedido)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_DAME_SU_REF_PED(transaccion, v_empgrupo_cod, v_emp_cod, v_tip_vc, v_ggalbtip_cod, v_n_albaran, v_n_lin, v_gaart_cod, v_n_pedido);
-            return retorno;
-        }
-        public static string FIS_DAME_TARIFA_AGENTE(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, int? p_gvagente_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_DAME_TARIFA_AGENTE(transaccion, p_empgrupo_cod, p_emp_cod, p_gvagente_cod);
-            return retorno;
-        }
-        public static string FIS_GGPEDLIN_INSERTAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_gaart_cod, string p_descrip, string p_gaalmnom_cod, decimal? p_c_uni1, DateTime? p_f_entrprev, DateTime? p_f_entrconf, decimal? p_pr_precio, string p_gaart_insertar_sn, string p_ggpedcab_insertar_sn, string p_ggpedcab_tot_calc_sn)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_GGPEDLIN_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_f_entrprev, p_f_entrconf, p_pr_precio, p_gaart_insertar_sn, p_ggpedcab_insertar_sn, p_ggpedcab_tot_calc_sn);
-            return retorno;
-        }
-        public static string FIS_GGPEDLIN_INSERTAR2(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, string p_empgrupo_opc, string p_emp_opc, string p_gaart_cod, string p_descrip, string p_gaalmnom_cod, decimal? p_c_uni1, decimal? p_c_uni2, decimal? p_pr_precio, decimal? p_i_brutoemp, decimal? p_i_netoext, decimal? p_i_netoemp, string p_cfcta_cod, string p_hist_sn, string p_ggplazotip_cod, decimal? p_c_resfirm1, decimal? p_c_resfirm2, DateTime? p_f_entrprev, DateTime? p_f_entrconf, decimal? p_i_costmedio, string p_i_cosmedio_fijo_sn, string p_lanzam_prior, string p_tip_vc_opc, string p_ggofetip_cod, int? p_ggofelin_n_ofe, int? p_ggofelin_n_lin, decimal? p_i_comi, decimal? p_i_portes, decimal? p_i_financ, decimal? p_i_dtorecgrl, decimal? p_c_serv1, decimal? p_c_serv2, string p_obser, string p_devol_val_vcm, decimal? p_c_anul1, decimal? p_c_anul2, string p_ggaval_cod, int? p_n_prefactura, decimal? p_c_unipr, string p_gaunitip_uni1, string p_gaunitip_uni2, string p_gaunitip_exped, string p_gaunitip_presen, string p_gaunitip_pr, int? p_n_lin_dto, string p_ggdtotip_cod, string p_cfivatip_cod, int? p_ggpedcab_ggclipr_cod, string p_ggestcampa_cod, string p_gaart_insertar_sn, string p_gaalm_insertar_sn, string p_ggpedcab_insertar_sn, string p_ggpedlin_dtos_calc_sn, string p_ggpedcab_tot_calc_sn, string p_auditar_sn, string p_opcion)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_GGPEDLIN_INSERTAR2(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_empgrupo_opc, p_emp_opc, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_c_uni2, p_pr_precio, p_i_brutoemp, p_i_netoext, p_i_netoemp, p_cfcta_cod, p_hist_sn, p_ggplazotip_cod, p_c_resfirm1, p_c_resfirm2, p_f_entrprev, p_f_entrconf, p_i_costmedio, p_i_cosmedio_fijo_sn, p_lanzam_prior, p_tip_vc_opc, p_ggofetip_cod, p_ggofelin_n_ofe, p_ggofelin_n_lin, p_i_comi, p_i_portes, p_i_financ, p_i_dtorecgrl, p_c_serv1, p_c_serv2, p_obser, p_devol_val_vcm, p_c_anul1, p_c_anul2, p_ggaval_cod, p_n_prefactura, p_c_unipr, p_gaunitip_uni1, p_gaunitip_uni2, p_gaunitip_exped, p_gaunitip_presen, p_gaunitip_pr, p_n_lin_dto, p_ggdtotip_cod, p_cfivatip_cod, p_ggpedcab_ggclipr_cod, p_ggestcampa_cod, p_gaart_insertar_sn, p_gaalm_insertar_sn, p_ggpedcab_insertar_sn, p_ggpedlin_dtos_calc_sn, p_ggpedcab_tot_calc_sn, p_auditar_sn, p_opcion);
-            return retorno;
-        }
-        public static void FIS_GV009_CARGAR_TB_RESTOPED(IDbTransaction transaccion, string p_empgrupo_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FIS_GV009_CARGAR_TB_RESTOPED(transaccion, p_empgrupo_cod);
-        }
-        public static string FIS_PEDIDO_BORRAR(IDbTransaction transaccion, decimal? v_id)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_PEDIDO_BORRAR(transaccion, v_id);
-            return retorno;
-        }
-        public static string FIS_PEDIDO_BUSCAR(IDbTransaction transaccion, decimal? v_guagente_cod, decimal? v_ggclipr_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FIS_PEDIDO_BUSCAR(transaccion, v_guagente_cod, v_ggclipr_cod);
-            return retorno;
-        }
-        public static decimal? FIS_PEDIDO_INSERTAR(IDbTransaction transaccion, decimal? v_id, string v_empgrupo_cod, string v_gaart_cod, decimal? v_ggccipr_cod, string v_tip_vc, decimal? v_cantidad, decimal? v_guagente_cod, DateTime? v_fecha)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FIS_PEDIDO_INSERTAR(transaccion, v_id, v_empgrupo_cod, v_gaart_cod, v_ggccipr_cod, v_tip_vc, v_cantidad, v_guagente_cod, v_fecha);
-            return retorno;
-        }
-        public static decimal? FIS_PEDIDO_MODIFICAR(IDbTransaction transaccion, decimal? v_id, string v_empgrupo_cod, string v_gaart_cod, decimal? v_ggclipr_cod, string v_tip_vc, decimal? v_cantidad, decimal? v_guagente_cod, DateTime? v_fecha)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FIS_PEDIDO_MODIFICAR(transaccion, v_id, v_empgrupo_cod, v_gaart_cod, v_ggclipr_cod, v_tip_vc, v_cantidad, v_guagente_cod, v_fecha);
-            return retorno;
-        }
-        public static string F_NOMBRE_PERSONA(IDbTransaction transaccion, string pid)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.F_NOMBRE_PERSONA(transaccion, pid);
-            return retorno;
-        }
-        public static string FPAGO_INSERTAR(IDbTransaction transaccion, string p_fpago_cod, string p_descrip, string p_tefect_cod, int? p_n_vtos, int? p_diasprimvto, string p_tcadencia, int? p_cadencia, string p_fin_mes_sn, string p_diafijo_sn, int? p_penalizacion, decimal? p_i_min, string p_fpago_min)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FPAGO_INSERTAR(transaccion, p_fpago_cod, p_descrip, p_tefect_cod, p_n_vtos, p_diasprimvto, p_tcadencia, p_cadencia, p_fin_mes_sn, p_diafijo_sn, p_penalizacion, p_i_min, p_fpago_min);
-            return retorno;
-        }
-        public static string FRI_DAME_DIR(IDbTransaction transaccion, string p_rsocial_cod, string p_rsocdir_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FRI_DAME_DIR(transaccion, p_rsocial_cod, p_rsocdir_cod);
-            return retorno;
-        }
-        public static string FRI_DAME_POBLAC(IDbTransaction transaccion, string p_rsocial_cod, string p_rsocdir_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FRI_DAME_POBLAC(transaccion, p_rsocial_cod, p_rsocdir_cod);
-            return retorno;
-        }
-        public static string FRI_DIR_FILTRAR(IDbTransaction transaccion, string p_rsocial_cod, string p_cod_postal, string p_poblac_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FRI_DIR_FILTRAR(transaccion, p_rsocial_cod, p_cod_postal, p_poblac_cod);
-            return retorno;
-        }
-        public static void FU_CALDO_INSERT(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_CALDO_INSERT(transaccion, p_empgrupo_cod, p_gaart_cod);
-        }
-        public static void FU_CARGA_CLASIF(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_gaclatip_cod, string p_gaclasif_cod, string p_valor, string v_modo)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_CARGA_CLASIF(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaclatip_cod, p_gaclasif_cod, p_valor, v_modo);
-        }
-        public static void FUCARGA_COLADA(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_modo, int? p_tip_cert, long? p_num_cert, int? p_n_copia, int? p_n_lin, string p_concepto, decimal? v_dato, decimal? v_dato_max, decimal? v_dato_min, string p_calidad)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FUCARGA_COLADA(transaccion, p_empgrupo_cod, p_emp_cod, p_modo, p_tip_cert, p_num_cert, p_n_copia, p_n_lin, p_concepto, v_dato, v_dato_max, v_dato_min, p_calidad);
-        }
-        public static void FUCOLADA_CALCULO_VALOR(IDbTransaction transaccion, string v_colada_new, string v_calidad_new, DateTime? v_fecha_new, int? v_gpoperac_cod_new, string v_concepto_new, decimal? v_valor_new, decimal? v_valor_max_new, decimal? v_valor_min_new, decimal? v_valor_old, decimal? v_valor_max_old, decimal? v_valor_min_old, string v_obser_new)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FUCOLADA_CALCULO_VALOR(transaccion, v_colada_new, v_calidad_new, v_fecha_new, v_gpoperac_cod_new, v_concepto_new, v_valor_new, v_valor_max_new, v_valor_min_new, v_valor_old, v_valor_max_old, v_valor_min_old, v_obser_new);
-        }
-        public static decimal? FUCOLADA_DAME_VALOR(IDbTransaction transaccion, string v_colada_new, string v_calidad_new, DateTime? v_fecha_new, int? v_gpoperac_cod_new, string v_concepto_new)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FUCOLADA_DAME_VALOR(transaccion, v_colada_new, v_calidad_new, v_fecha_new, v_gpoperac_cod_new, v_concepto_new);
-            return retorno;
-        }
-        public static decimal? FUCOLADA_INSERTAR(IDbTransaction transaccion, string v_colada_new, string v_calidad_new, DateTime? v_fecha_new, int? v_gpoperac_cod_new, string v_concepto_new, decimal? v_valor)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FUCOLADA_INSERTAR(transaccion, v_colada_new, v_calidad_new, v_fecha_new, v_gpoperac_cod_new, v_concepto_new, v_valor);
-            return retorno;
-        }
-        public static string FU_DAME_CODIGO_FUSION(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FU_DAME_CODIGO_FUSION(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
-            return retorno;
-        }
-        public static void FU_DAME_COMPENDIO(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, int? p_gpoperac_cod, string p_ggclatip_cod, string p_colada, string p_calidad, out decimal? v_valor_max, out decimal? v_valor_min)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_DAME_COMPENDIO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoperac_cod, p_ggclatip_cod, p_colada, p_calidad, out v_valor_max, out v_valor_min);
-        }
-        public static void FU_DAME_COMPENDIO_CER(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_ggpedtip_cod, int? p_ggpedlin_n_ped, int? p_ggpedlin_n_lin, int? p_gpoperac_cod, string p_ggclatip_cod, string p_colada, string p_calidad, out decimal? v_valor_max, out decimal? v_valor_min)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_DAME_COMPENDIO_CER(transaccion, p_empgrupo_cod, p_emp_cod, p_ggpedtip_cod, p_ggpedlin_n_ped, p_ggpedlin_n_lin, p_gpoperac_cod, p_ggclatip_cod, p_colada, p_calidad, out v_valor_max, out v_valor_min);
-        }
-        public static string FU_DAME_FASE(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_gpoperac_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FU_DAME_FASE(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gpoperac_cod);
-            return retorno;
-        }
-        public static string FU_GAARTCLASI_INSERTAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_gaclatip_cod, string p_gaclatip_opc, string p_gaclasif_cod, string p_valor)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FU_GAARTCLASI_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaclatip_cod, p_gaclatip_opc, p_gaclasif_cod, p_valor);
-            return retorno;
-        }
-        public static string FUGACLASIF_DESCRIP_ART(IDbTransaction transaccion, string p_gaclatip_cod, string p_gaclasif_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.FUGACLASIF_DESCRIP_ART(transaccion, p_gaclatip_cod, p_gaclasif_cod);
-            return retorno;
-        }
-        public static void FU_GPARTFASES_CREAR_CALDO(IDbTransaction transaccion, string v_empgrupo_cod, string v_gaart_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_GPARTFASES_CREAR_CALDO(transaccion, v_empgrupo_cod, v_gaart_cod);
-        }
-        public static decimal? FU_GPFASES_CANTIDAD(IDbTransaction transaccion, string v_empgrupo_cod, string v_emp_cod, string v_gpoftip_cod, int? v_n_orden, int? v_n_fase, string v_tip_c_mincomfas)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.FU_GPFASES_CANTIDAD(transaccion, v_empgrupo_cod, v_emp_cod, v_gpoftip_cod, v_n_orden, v_n_fase, v_tip_c_mincomfas);
-            return retorno;
-        }
-        public static void FU_GPOFCIER_BORRAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, string p_n_lin, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin_ped)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            instancia.FU_GPOFCIER_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped);
-        }
-        public static bool? FUNCIONALIDAD_7I_ACTIVADA(IDbTransaction transaccion, string p_funcionalidad)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            bool? retorno = instancia.FUNCIONALIDAD_7I_ACTIVADA(transaccion, p_funcionalidad);
-            return retorno;
-        }
-        public static DateTime? FU0160_F_MOD_BONO(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            DateTime? retorno = instancia.FU0160_F_MOD_BONO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
-            return retorno;
-        }
-        public static string GAALM_INSERTAR(IDbTransaction transaccion, string p_emp_cod, string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, decimal? p_pr_med, decimal? p_c_exist1, decimal? p_c_exist2, decimal? p_c_stockmin, decimal? p_c_stockmax, decimal? p_c_stockreapr, decimal? p_c_totped1, decimal? p_c_totped2, decimal? p_c_totres1, decimal? p_c_totres2, string p_empgrupo_opc, string p_gaalmnom_opc, string p_gaubic_ult)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAALM_INSERTAR(transaccion, p_emp_cod, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_pr_med, p_c_exist1, p_c_exist2, p_c_stockmin, p_c_stockmax, p_c_stockreapr, p_c_totped1, p_c_totped2, p_c_totres1, p_c_totres2, p_empgrupo_opc, p_gaalmnom_opc, p_gaubic_ult);
-            return retorno;
-        }
-        public static string GAALMRESER_ACTUALIZAR(IDbTransaction transaccion, decimal? p_lisparam)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAALMRESER_ACTUALIZAR(transaccion, p_lisparam);
-            return retorno;
-        }
-        public static decimal? GAART_ACTUALIZA(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_descrip, string p_cfivatip_cod, string p_gaunigrup_cod, DateTime? p_f_vigencia, DateTime? p_f_baja, string p_gaalm_sn, string p_empgrupo_opc, string p_emp_master, string p_lotes_sn, string p_hist_sn, string p_gaunitip_uni1, string p_gaunitip_uni2, string p_gaunitip_pr, string p_gaunitip_exped, string p_gaunitip_presen, string p_opcion)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            decimal? retorno = instancia.GAART_ACTUALIZA(transaccion, p_empgrupo_cod, p_gaart_cod, p_descrip, p_cfivatip_cod, p_gaunigrup_cod, p_f_vigencia, p_f_baja, p_gaalm_sn, p_empgrupo_opc, p_emp_master, p_lotes_sn, p_hist_sn, p_gaunitip_uni1, p_gaunitip_uni2, p_gaunitip_pr, p_gaunitip_exped, p_gaunitip_presen, p_opcion);
-            return retorno;
-        }
-        public static string GAART_BORRAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_proceso, string p_traza_sn)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAART_BORRAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_proceso, p_traza_sn);
-            return retorno;
-        }
-        public static string GAARTCLASH_GACLASIF(IDbTransaction transaccion, string p_grupo, string p_gaart, DateTime? p_fecha, string p_gaclatip)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCLASH_GACLASIF(transaccion, p_grupo, p_gaart, p_fecha, p_gaclatip);
-            return retorno;
-        }
-        public static string GAARTCLASI_GACLASIF(IDbTransaction transaccion, string v_empgrupo_cod, string v_gaart_cod, string v_gaclatip_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCLASI_GACLASIF(transaccion, v_empgrupo_cod, v_gaart_cod, v_gaclatip_cod);
-            return retorno;
-        }
-        public static string GAARTCLASI_INSERTAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_gaclatip_cod, string p_gaclatip_opc, string p_gaclasif_cod, string p_valor, string p_proceso, string p_insertar_valor_defecto_sn)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCLASI_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaclatip_cod, p_gaclatip_opc, p_gaclasif_cod, p_valor, p_proceso, p_insertar_valor_defecto_sn);
-            return retorno;
-        }
-        public static string GAARTCLASX_FILTRAR(IDbTransaction transaccion, string p_empgrupo_cod, DateTime? p_fecha_vigencia, string p_gaart_cod, string p_gaclatip_cod_1, string p_gaclasif_condicion_1, string p_gaclatip_cod_2, string p_gaclasif_condicion_2, string p_gaclatip_cod_3, string p_gaclasif_condicion_3, string p_gaclatip_cod_4, string p_gaclasif_condicion_4, string p_gaclatip_cod_5, string p_gaclasif_condicion_5)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCLASX_FILTRAR(transaccion, p_empgrupo_cod, p_fecha_vigencia, p_gaart_cod, p_gaclatip_cod_1, p_gaclasif_condicion_1, p_gaclatip_cod_2, p_gaclasif_condicion_2, p_gaclatip_cod_3, p_gaclasif_condicion_3, p_gaclatip_cod_4, p_gaclasif_condicion_4, p_gaclatip_cod_5, p_gaclasif_condicion_5);
-            return retorno;
-        }
-        public static bool? GAARTCONF_CONFIGURADO_SN(IDbTransaction transaccion, string grupo, string articulo, string p_tipo_conf)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            bool? retorno = instancia.GAARTCONF_CONFIGURADO_SN(transaccion, grupo, articulo, p_tipo_conf);
-            return retorno;
-        }
-        public static string GAARTCONF_ESCALADO_SN(IDbTransaction transaccion, string grupo, string articulo)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCONF_ESCALADO_SN(transaccion, grupo, articulo);
-            return retorno;
-        }
-        public static string GAARTCONF_GAART_MAESTRO(IDbTransaction transaccion, string v_empgrupo_cod, string v_gaart_cod)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCONF_GAART_MAESTRO(transaccion, v_empgrupo_cod, v_gaart_cod);
-            return retorno;
-        }
-        public static string GAARTCONF_GACLASIF_COMPLET_LON(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, string p_clasif, string p_clatip)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCONF_GACLASIF_COMPLET_LON(transaccion, p_empgrupo_cod, p_gaart_cod, p_clasif, p_clatip);
-            return retorno;
-        }
-        public static string GAARTCONF_GACLASIF_SIN_COMPLET(IDbTransaction transaccion, string p_clasif, string p_clatip)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCONF_GACLASIF_SIN_COMPLET(transaccion, p_clasif, p_clatip);
-            return retorno;
-        }
-        public static string GAARTCONF_GACLASIF_0(IDbTransaction transaccion, string p_empgrupo_cod, string p_codigo)
-        {
-            IGlobal instancia = ObtenerImplementacion(transaccion.Connection);
-            string retorno = instancia.GAARTCONF_GACLASIF_0(transaccion, p_empgrupo_cod, p_codigo);
-            return retorno;
-        }
-        #endregion
+		public static void SEDN_GG002_DATOS_TRASLADO(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_serie, decimal? p_n_docum, decimal? p_n_lin, string p_ofe_ped,
+			out string p_hist_sn, out decimal? p_quan, out string p_acep, out DateTime? p_acep_fec, out string p_efec_code, out string p_efec_des, out string p_error)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SEDN_GG002_DATOS_TRASLADO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_serie, p_n_docum, p_n_lin, p_ofe_ped,
+				out p_hist_sn, out p_quan, out p_acep, out p_acep_fec, out p_efec_code, out p_efec_des, out p_error);
+		}
 
-    }
+		public static decimal? SEDN_GRABA_MOV(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_gaalmnom_cod_ori, string p_lote, string p_gaubic_ori, string p_gaalmnom_cod_des, string p_gaubic_des, decimal? p_c_uni1, string p_obser)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SEDN_GRABA_MOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_gaalmnom_cod_ori, p_lote, p_gaubic_ori, p_gaalmnom_cod_des, p_gaubic_des, p_c_uni1, p_obser);
+			return resultado;
+		}
+
+		public static void SEDN_GV013_COPIAR_ALBARAN(IDbTransaction transaccion, decimal? p_id_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SEDN_GV013_COPIAR_ALBARAN(transaccion, p_id_lisparam);
+		}
+
+		public static string SIM_CTA_DESTINO(IDbTransaction transaccion, string p_empgrupo, string p_emp, string p_cta)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_CTA_DESTINO(transaccion, p_empgrupo, p_emp, p_cta);
+			return resultado;
+		}
+
+		public static string SIM_DAME_CFCCOSTO(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_cfcctip_cod)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_DAME_CFCCOSTO(transaccion, p_empgrupo_cod, p_emp_cod, p_cfcctip_cod);
+			return resultado;
+		}
+
+		public static decimal? SIM_DAME_IMP_METALICO_RSOCIAL(IDbTransaction transaccion, string p_grupo, string p_emp, string p_mon_inf, string p_mon_grupo, decimal? p_paridad, string p_f_factura_sn, string p_serie_intra,
+			string p_libro, string p_libro_d, string p_libro_h, string p_serie_d, string p_serie_h, string p_rsoc, string p_rsoc_d, string p_rsoc_h, string p_cta_d, string p_cta_h,
+			DateTime? p_fec_d, DateTime? p_fec_h, string p_pais_d, string p_pais_h, string p_provi_d, string p_provi_h, string p_impu_d, string p_impu_h)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIM_DAME_IMP_METALICO_RSOCIAL(transaccion, p_grupo, p_emp, p_mon_inf, p_mon_grupo, p_paridad, p_f_factura_sn, p_serie_intra,
+				p_libro, p_libro_d, p_libro_h, p_serie_d, p_serie_h, p_rsoc, p_rsoc_d, p_rsoc_h, p_cta_d, p_cta_h,
+				p_fec_d, p_fec_h, p_pais_d, p_pais_h, p_provi_d, p_provi_h, p_impu_d, p_impu_h);
+			return resultado;
+		}
+
+		public static decimal? SIM_DAME_IVA_DECLARA_N_RSOCIAL(IDbTransaction transaccion, string p_grupo, string p_emp, string p_mon_inf, string p_mon_grupo, decimal? p_paridad, string p_f_factura_sn, string p_serie_intra,
+			string p_libro, string p_libro_d, string p_libro_h, string p_serie_d, string p_serie_h, string p_rsoc, string p_rsoc_d, string p_rsoc_h, string p_cta_d, string p_cta_h,
+			DateTime? p_fec_d, DateTime? p_fec_h, string p_tipo_oper, string p_pais_d, string p_pais_h, string p_provi_d, string p_provi_h, string p_impu_d, string p_impu_h,
+			string p_declara_sn, string p_factutipo_isp, string p_inclu_ret, string p_clase_cha)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIM_DAME_IVA_DECLARA_N_RSOCIAL(transaccion, p_grupo, p_emp, p_mon_inf, p_mon_grupo, p_paridad, p_f_factura_sn, p_serie_intra,
+				p_libro, p_libro_d, p_libro_h, p_serie_d, p_serie_h, p_rsoc, p_rsoc_d, p_rsoc_h, p_cta_d, p_cta_h,
+				p_fec_d, p_fec_h, p_tipo_oper, p_pais_d, p_pais_h, p_provi_d, p_provi_h, p_impu_d, p_impu_h,
+				p_declara_sn, p_factutipo_isp, p_inclu_ret, p_clase_cha);
+			return resultado;
+		}
+
+		public static string SIM_DAMEPLAZA_AZKAR(IDbTransaction transaccion, string p_paises_cod, string p_cod_postal, bool? p_nombre)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_DAMEPLAZA_AZKAR(transaccion, p_paises_cod, p_cod_postal, p_nombre);
+			return resultado;
+		}
+
+		public static string SIM_DAME_SU_EXPEDICION(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, DateTime? p_f_albaran, string p_ggmenvio_cod, string p_insertar_sn)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_DAME_SU_EXPEDICION(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_f_albaran, p_ggmenvio_cod, p_insertar_sn);
+			return resultado;
+		}
+
+		public static decimal? SIM_DAME_UNIDADES(IDbTransaction transaccion, string p_empgrupo_cod, string p_gaart_cod, decimal? p_c_uni1)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIM_DAME_UNIDADES(transaccion, p_empgrupo_cod, p_gaart_cod, p_c_uni1);
+			return resultado;
+		}
+
+		public static void SIM_DAME_WHERE_LINK(IDbTransaction transaccion, string p_grupo, string p_emp, string p_tipo, DateTime? p_f_desde, DateTime? p_f_hasta, string p_rsocial, string p_libro, string p_total, string p_metalico,
+			string p_base, string p_having, string p_tipo_opera, string p_347_f_factura_sn, string p_serie_intra, string p_sel_libro_des, string p_sel_libro_has, string p_sel_serie_des, string p_sel_serie_has,
+			string p_sel_rsocial_des, string p_sel_rsocial_has, string p_sel_cfcta_des, string p_sel_cfcta_has, string p_sel_pais_des, string p_sel_pais_has, string p_sel_provi_des, string p_sel_provi_has,
+			string p_sel_timpu_des, string p_sel_timpu_has, string p_factutipo_isp, string p_inclu_ret, string p_clase_isp, string p_349_f_factura_sn, string p_emp_libro_venta, string p_dua_sn, string p_cmr_sn,
+			string p_todas_clases, string p_cond_clas_is, out string p_select, out string p_error)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SIM_DAME_WHERE_LINK(transaccion, p_grupo, p_emp, p_tipo, p_f_desde, p_f_hasta, p_rsocial, p_libro, p_total, p_metalico,
+				p_base, p_having, p_tipo_opera, p_347_f_factura_sn, p_serie_intra, p_sel_libro_des, p_sel_libro_has, p_sel_serie_des, p_sel_serie_has,
+				p_sel_rsocial_des, p_sel_rsocial_has, p_sel_cfcta_des, p_sel_cfcta_has, p_sel_pais_des, p_sel_pais_has, p_sel_provi_des, p_sel_provi_has,
+				p_sel_timpu_des, p_sel_timpu_has, p_factutipo_isp, p_inclu_ret, p_clase_isp, p_349_f_factura_sn, p_emp_libro_venta, p_dua_sn, p_cmr_sn,
+				p_todas_clases, p_cond_clas_is, out p_select, out p_error);
+		}
+
+		public static decimal? SIM_DIS_SUMA_FACVTOS(IDbTransaction transaccion, string p_grupo, string p_emp, string p_libro, string p_serie, int? p_n_factura, DateTime? p_fecha_d, DateTime? p_fecha_h)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIM_DIS_SUMA_FACVTOS(transaccion, p_grupo, p_emp, p_libro, p_serie, p_n_factura, p_fecha_d, p_fecha_h);
+			return resultado;
+		}
+
+		public static string SIM_EXISTE_SN(IDbTransaction transaccion, string p_valor, string p_dato)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_EXISTE_SN(transaccion, p_valor, p_dato);
+			return resultado;
+		}
+
+		public static void SIM_FINALIZAR_ENTREGA_CTI(IDbTransaction transaccion, string p_lector_cod, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, long? p_c_bultos, string p_c_menvio_cod, out string p_correcto)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SIM_FINALIZAR_ENTREGA_CTI(transaccion, p_lector_cod, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_c_bultos, p_c_menvio_cod, out p_correcto);
+		}
+
+		public static string SIM_GGPEDCOM_ACTUALIZAR(IDbTransaction transaccion, string p_tipo_operacion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, decimal? p_ggclipr_cod, string p_gaart_cod, decimal? p_c_uni1, DateTime? p_f_entrprev, decimal? p_id_lista_param_opc)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_GGPEDCOM_ACTUALIZAR(transaccion, p_tipo_operacion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_c_uni1, p_f_entrprev, p_id_lista_param_opc);
+			return resultado;
+		}
+
+		public static string SIM_GGPEDLIN_BUSCAR_CTI(IDbTransaction transaccion, string p_lector_cod, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, string p_gaart_cod)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_GGPEDLIN_BUSCAR_CTI(transaccion, p_lector_cod, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod);
+			return resultado;
+		}
+
+		public static void SIM_GG159_ESTADISTICA_COSTOS(IDbTransaction transaccion, decimal? p_lista_a_medida)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SIM_GG159_ESTADISTICA_COSTOS(transaccion, p_lista_a_medida);
+		}
+
+		public static decimal? SIM_GRABA_MOV_ECHA(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_gaalmnom_cod, decimal? p_c_unid1, DateTime? p_f_movi, string p_gpsecc_cod, string p_gpmaqgrupo_cod, string p_gpmaq_cod)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIM_GRABA_MOV_ECHA(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_gaalmnom_cod, p_c_unid1, p_f_movi, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
+			return resultado;
+		}
+
+		public static void SIM_GR1130_XX_DAMEPRECIOTARIFA(IDbTransaction transaccion, decimal? p_id_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SIM_GR1130_XX_DAMEPRECIOTARIFA(transaccion, p_id_lisparam);
+		}
+
+		public static string SIM_INTERLEAVE2OF5(IDbTransaction transaccion, string p_codigo)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIM_INTERLEAVE2OF5(transaccion, p_codigo);
+			return resultado;
+		}
+
+		public static void SIM_PADRE(IDbTransaction transaccion, out string padre, out string aptes, out decimal? nivel_padre, string tipo, string ccosto, string empresa, string grupo,
+			decimal? nivel1, decimal? nivel2, decimal? nivel3, decimal? nivel4, decimal? nivel5, decimal? nivel6, decimal? nivel7, decimal? nivel8)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SIM_PADRE(transaccion, out padre, out aptes, out nivel_padre, tipo, ccosto, empresa, grupo,
+				nivel1, nivel2, nivel3, nivel4, nivel5, nivel6, nivel7, nivel8);
+		}
+
+		public static string SIT_GV009_RECARGO_PORTES_ACT(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_ggalbtip_cod, int? p_n_albaran, string p_portpag_sn, decimal? p_i_dtorext)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SIT_GV009_RECARGO_PORTES_ACT(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_portpag_sn, p_i_dtorext);
+			return resultado;
+		}
+
+		public static decimal? SIT_GV009_RECARGO_PORTES_LEE(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_ggalbtip_cod, int? p_n_albaran, string p_portpag_sn)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SIT_GV009_RECARGO_PORTES_LEE(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_portpag_sn);
+			return resultado;
+		}
+
+		public static string SMA_BARCODE128_XL(IDbTransaction transaccion, string p_codigo)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SMA_BARCODE128_XL(transaccion, p_codigo);
+			return resultado;
+		}
+
+		public static string SPDOMINIO_VALOR_CORRECTO(IDbTransaction transaccion, string p_spdominio_cod, string p_valor, decimal? p_lista)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SPDOMINIO_VALOR_CORRECTO(transaccion, p_spdominio_cod, p_valor, p_lista);
+			return resultado;
+		}
+
+		public static string SPEXPORTDEF_ACTUALIZAR(IDbTransaction transaccion, string p_tipo_operacion, string p_tipo, string p_usmenu_cod, string p_opcion, string p_usrnom_cod, string p_bloque, string p_plantilla, string p_titulo, decimal? p_lisparam_opcion)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SPEXPORTDEF_ACTUALIZAR(transaccion, p_tipo_operacion, p_tipo, p_usmenu_cod, p_opcion, p_usrnom_cod, p_bloque, p_plantilla, p_titulo, p_lisparam_opcion);
+			return resultado;
+		}
+
+		public static string SPEXPORTDET_ACTUALIZAR(IDbTransaction transaccion, string p_tipo_operacion, string p_tipo, string p_usmenu_cod, string p_opcion, string p_usrnom_cod, int? p_orden, string p_campo, string p_tipo_campo,
+			string p_mascara_formato, decimal? p_numreg, string p_atributo_visual, decimal? p_lisparam_opcion)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SPEXPORTDET_ACTUALIZAR(transaccion, p_tipo_operacion, p_tipo, p_usmenu_cod, p_opcion, p_usrnom_cod, p_orden, p_campo, p_tipo_campo,
+				p_mascara_formato, p_numreg, p_atributo_visual, p_lisparam_opcion);
+			return resultado;
+		}
+
+		public static string SPTRANSPDTES_INSERTA(IDbTransaction transaccion, decimal? p_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SPTRANSPDTES_INSERTA(transaccion, p_lisparam);
+			return resultado;
+		}
+
+		public static decimal? SUI_GGALBLIN_DAME_NETO_LINEA(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, string p_n_lin)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.SUI_GGALBLIN_DAME_NETO_LINEA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
+			return resultado;
+		}
+
+		public static void SUI_GS0880_PONER_TODOS(IDbTransaction transaccion, decimal? p_id_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SUI_GS0880_PONER_TODOS(transaccion, p_id_lisparam);
+		}
+
+		public static void SUI_GS0880_TRAZA_PONER_TODOS(IDbTransaction transaccion, decimal? p_id_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SUI_GS0880_TRAZA_PONER_TODOS(transaccion, p_id_lisparam);
+		}
+
+		public static string SUI_VERIFICA_20PORC_XXXLIN_SN(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggxxxtip_cod, int? p_n_docum, string p_n_lin, string p_tipo_docum,
+			int? p_ggclipr_cod, string p_gaart_cod, string p_gatariftip_cod, DateTime? p_f_vigencia, string p_gaunitip_pr, string p_monedas_cod)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.SUI_VERIFICA_20PORC_XXXLIN_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggxxxtip_cod, p_n_docum, p_n_lin, p_tipo_docum,
+				p_ggclipr_cod, p_gaart_cod, p_gatariftip_cod, p_f_vigencia, p_gaunitip_pr, p_monedas_cod);
+			return resultado;
+		}
+
+		public static void SUM_GC002_BORRAR_TABLA(IDbTransaction transaccion)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.SUM_GC002_BORRAR_TABLA(transaccion);
+		}
+
+		public static string TCAB_DIS_DESCR_CLASIF(IDbTransaction transaccion, string v_gaclatip_cod, string v_gaclasif_cod)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.TCAB_DIS_DESCR_CLASIF(transaccion, v_gaclatip_cod, v_gaclasif_cod);
+			return resultado;
+		}
+
+		public static string TCAB_OBSER_LIN_PEDIDO(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.TCAB_OBSER_LIN_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
+			return resultado;
+		}
+
+		public static void TIT_GATARIFA_CALCULAR_GAART(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, DateTime? p_fecha)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.TIT_GATARIFA_CALCULAR_GAART(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_fecha);
+		}
+
+		public static void TIT_GATARIFA_COSTOS_CALC(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, DateTime? p_fecha)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.TIT_GATARIFA_COSTOS_CALC(transaccion, p_empgrupo_cod, p_emp_cod, p_fecha);
+		}
+
+		public static string TO_HOYGAN(IDbTransaction transaccion, string p_texto)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.TO_HOYGAN(transaccion, p_texto);
+			return resultado;
+		}
+
+		public static decimal? TOTAL_IMPORTE_CLIENTE(IDbTransaction transaccion,
+			decimal? importe1, decimal? importe2, decimal? importe3, decimal? importe4, decimal? importe5, decimal? importe6, decimal? importe7, decimal? importe8, decimal? importe9, decimal? importe10,
+			decimal? importe11, decimal? importe12, decimal? importe13, decimal? importe14, decimal? importe15, decimal? importe16, decimal? importe17, decimal? importe18, decimal? importe19, decimal? importe20,
+			decimal? importe21, decimal? importe22, decimal? importe23, decimal? importe24, decimal? importe25, decimal? importe26, decimal? importe27, decimal? importe28, decimal? importe29, decimal? importe30,
+			decimal? importe31, decimal? importe32, decimal? importe33, decimal? importe34, decimal? importe35, decimal? importe36, decimal? importe37, decimal? importe38, decimal? importe39, decimal? importe40)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			decimal? resultado = implementacion.TOTAL_IMPORTE_CLIENTE(transaccion,
+				importe1, importe2, importe3, importe4, importe5, importe6, importe7, importe8, importe9, importe10,
+				importe11, importe12, importe13, importe14, importe15, importe16, importe17, importe18, importe19, importe20,
+				importe21, importe22, importe23, importe24, importe25, importe26, importe27, importe28, importe29, importe30,
+				importe31, importe32, importe33, importe34, importe35, importe36, importe37, importe38, importe39, importe40);
+			return resultado;
+		}
+
+		public static string TRALBCAB_INSERTAR(IDbTransaction transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, DateTime? p_f_albaran, string p_ggestado_cod, string p_su_ref_alb,
+			int? p_ggclipr_cod, string p_origen, string p_destino, string p_mercancia, string p_tip_viaje, string p_tip_trafic, decimal? p_pj_ocupacion, decimal? p_pr_precio_prov, string p_cfivatip_prov, string p_crear_tralblin_sn)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			string resultado = implementacion.TRALBCAB_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_f_albaran, p_ggestado_cod, p_su_ref_alb,
+				p_ggclipr_cod, p_origen, p_destino, p_mercancia, p_tip_viaje, p_tip_trafic, p_pj_ocupacion, p_pr_precio_prov, p_cfivatip_prov, p_crear_tralblin_sn);
+			return resultado;
+		}
+
+		public static void TRATAM_PRECISION_MIN_MULTIPLO(IDbTransaction transaccion, decimal? p_lisparam)
+		{
+			IGlobal implementacion = ObtenerImplementacion(transaccion.Connection);
+			implementacion.TRATAM_PRECISION_MIN_MULTIPLO(transaccion, p_lisparam);
+		}
+
+#region Implementación metodos
+
+#pragma warning disable 109
+		private static new IGlobal ObtenerImplementacion(IDbConnection cn)
+		{
+			return (IGlobal)dbLiveImp<IGlobal>(cn);
+		}
+
+		private static new IGlobal<TT> ObtenerImplementacion<TT>(IDbConnection cn)
+		{
+			return (IGlobal<TT>)dbLiveImp<IGlobal<TT>>(cn);
+		}
+#pragma warning restore 109
+#endregion
+	}
 }
