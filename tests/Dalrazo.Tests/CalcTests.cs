@@ -21,7 +21,8 @@ namespace Dalrazo.Tests
 					Celda.CrearCombinada("A3", "B3").ConValor("Total"),
 					Celda.Crear("C", 1).ConValor(3).AnchoColumna(20).AltoFila(30)
 				}),
-				Hoja.Crear("Notas").ConCeldas(new ICelda[] { Celda.Crear("B2").ConValor("Sin datos").Bordeado(GrosorBorde.Fino, Borde.Inferior) })
+				Hoja.Crear("Notas").ConCeldas(new ICelda[] { Celda.Crear("B2").ConValor("Sin datos").Bordeado(GrosorBorde.Fino, Borde.Inferior),
+					Celda.Crear("C3").ConValor("Logo").ConImagen("logo.png").EnNegrita() })
 			});
 
 			new GeneradorCalc().Generar(libro);
@@ -63,6 +64,9 @@ namespace Dalrazo.Tests
 			Assert.Equal("Sin datos", notas.Celda(1, 1).Formula);
 			Assert.Equal((short)50, ((BorderLine)notas.Celda(1, 1)["BottomBorder"]).OuterLineWidth);
 			Assert.Equal((short)0, ((BorderLine)notas.Celda(1, 1)["TopBorder"]).OuterLineWidth);
+			Assert.Null(notas.Celda(1, 1)["CharWeight"]);
+			Assert.Equal("Logo", notas.Celda(2, 2).Formula);
+			Assert.Equal(150f, notas.Celda(2, 2)["CharWeight"]);
 		}
 
 		[Fact]

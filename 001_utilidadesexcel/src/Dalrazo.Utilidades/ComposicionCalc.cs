@@ -493,6 +493,7 @@ namespace Dalrazo.Utilidades {
 			}
 
 			public void Visitar (Imagen imagen) {
+				imagen.Celda.Aceptar (this);
 			}
 
 			static Bitmap ReducirImagen (System.Drawing.Image imagen, int anchoMaximo, int altoMaximo) {
